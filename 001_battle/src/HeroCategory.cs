@@ -1,0 +1,11 @@
+using System.Runtime.Serialization.Json;
+using UnityEngine;
+namespace battle
+{
+	public enum HeroCategory
+	{
+		Normal,
+		Elite,
+		EX,
+	}
+}

@@ -1,0 +1,1338 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace battle
+{
+
+    public sealed partial class battleSerializer : global::ProtoBuf.Meta.TypeModel
+    {
+
+        /// <summary>
+        /// Fills a BattleSkill from the current message, merging into instance when one is passed,
+        /// and returns the object it filled. Each case writes one property from its field number.
+        /// Numbers with no case, such as 27, 39 and 44, fall to default and are skipped, so old or
+        /// unknown data does not stop the read. Category values outside their known range throw
+        /// instead of being stored.
+        /// </summary>
+        private static global::battle.BattleSkill Read(global::battle.BattleSkill instance, global::ProtoBuf.ProtoReader source)
+        {
+            int fieldNumber;
+            // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the
+            // loop. A field number may appear more than once. A later scalar overwrites the
+            // earlier one, and a later repeated field appends to the earlier one.
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                switch (fieldNumber)
+                {
+                    case 1:
+                        {
+                            // The object is created only once the first field arrives, so a
+                            // caller's instance is never replaced. NoteObject registers the new
+                            // object with the reader before any child is read, so references back
+                            // to it can resolve while its own fields are still being filled.
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadString();
+                            // A null string leaves any existing id in place, so merging never
+                            // clears it.
+                            if (val is not null)
+                            {
+                                instance.id = val;
+                            }
+                        }
+                        continue;
+                    case 2:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance._rate = val;
+                        }
+                        continue;
+                    case 3:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Only 0 to 3 map to a DamageType. Any other number throws, so an
+                            // unexpected value cannot be stored silently.
+                            int val = source.ReadInt32();
+                            global::battle.DamageType enumVal;
+                            switch (val)
+                            {
+                                case 0: enumVal = global::battle.DamageType.Physic; break;
+                                case 1: enumVal = global::battle.DamageType.MAGIC; break;
+                                case 2: enumVal = global::battle.DamageType.PURE; break;
+                                case 3: enumVal = global::battle.DamageType.PENETRATION; break;
+                                // ThrowEnumException does not return. The default assignment is
+                                // there only so enumVal counts as definitely assigned for the line
+                                // after the switch.
+                                default: source.ThrowEnumException(typeof(global::battle.DamageType), val); enumVal = default; break;
+                            }
+                            instance.damage_type = enumVal;
+                        }
+                        continue;
+                    case 4:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Repeated message field stored as an array. Elements are appended to
+                            // what the property already holds. For example, an existing array of 2
+                            // plus 3 items read here gives a new array of 5 with the old 2 first.
+                            var oldVal = instance.damage_to_targets;
+                            var list = new global::System.Collections.Generic.List<global::battle.Eint>();
+                            // Captured so the loop below keeps consuming only entries that repeat
+                            // this same field number.
+                            int num = source.FieldNumber;
+                            do
+                            {
+                                var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                // Each element starts from default, so it is always a new Eint and
+                                // never a merge into an existing element.
+                                var newItem = Read(default(global::battle.Eint), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                                list.Add(newItem);
+                            }
+                            while (source.TryReadFieldHeader(num));
+                            var oldArr = oldVal;
+                            int oldLen = oldArr is null ? 0 : oldArr.Length;
+                            // The array is rebuilt at the combined length because arrays cannot
+                            // grow. With no old array, oldLen is 0 and the result holds only the
+                            // new items.
+                            var newVal = new global::battle.Eint[oldLen + list.Count];
+                            if (oldLen != 0) oldArr.CopyTo(newVal, 0);
+                            list.CopyTo(newVal, oldLen);
+                            var value = newVal;
+                            if (value is not null)
+                            {
+                                instance.damage_to_targets = value;
+                            }
+                        }
+                        continue;
+                    case 5:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Same append-to-array rule as damage_to_targets. Existing elements
+                            // stay first.
+                            var oldVal = instance.damage_on_hits;
+                            var list = new global::System.Collections.Generic.List<global::battle.Eint>();
+                            int num = source.FieldNumber;
+                            do
+                            {
+                                var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                // Every element is read into a new Eint.
+                                var newItem = Read(default(global::battle.Eint), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                                list.Add(newItem);
+                            }
+                            while (source.TryReadFieldHeader(num));
+                            var oldArr = oldVal;
+                            int oldLen = oldArr is null ? 0 : oldArr.Length;
+                            // Combined length, for example 0 old plus 4 new gives 4.
+                            var newVal = new global::battle.Eint[oldLen + list.Count];
+                            if (oldLen != 0) oldArr.CopyTo(newVal, 0);
+                            list.CopyTo(newVal, oldLen);
+                            var value = newVal;
+                            if (value is not null)
+                            {
+                                instance.damage_on_hits = value;
+                            }
+                        }
+                        continue;
+                    case 6:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Stored as read, with no range check here.
+                            var val = source.ReadInt32();
+                            instance._cooltime = val;
+                        }
+                        continue;
+                    case 7:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // No check against _cooltime is made while reading.
+                            var val = source.ReadInt32();
+                            instance._cooltime_max = val;
+                        }
+                        continue;
+                    case 8:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance._distance = val;
+                        }
+                        continue;
+                    case 9:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Sub-message. StartSubItem limits reading to its length, and
+                            // EndSubItem must pair with it, or the outer loop would read inside
+                            // the child.
+                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var oldVal = instance.dot_info;
+                            // The existing dot_info is passed in, so a second occurrence of field
+                            // 9 merges into it and does not replace it.
+                            var val = Read(oldVal, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            // The property is reassigned only when a non-null object comes back,
+                            // so an existing value is never cleared.
+                            if (val is not null)
+                            {
+                                instance.dot_info = val;
+                            }
+                        }
+                        continue;
+                    case 10:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.is_area_skill = val;
+                        }
+                        continue;
+                    case 11:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance._damage_pattern_inner_count = val;
+                        }
+                        continue;
+                    case 12:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance._damage_pattern_outer_damage = val;
+                        }
+                        continue;
+                    case 13:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance._basis_mana_max = val;
+                        }
+                        continue;
+                    case 14:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Same sub-message merge as dot_info. The existing targeting receives
+                            // the new fields.
+                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var oldVal = instance.targeting;
+                            var val = Read(oldVal, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            if (val is not null)
+                            {
+                                instance.targeting = val;
+                            }
+                        }
+                        continue;
+                    case 15:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Repeated field stored as a List. An existing list is appended to in
+                            // place.
+                            var oldVal = instance.buffs;
+                            var origList = oldVal;
+                            // A new list is made only when the property was null.
+                            var list = origList ?? new global::System.Collections.Generic.List<global::battle.BattleBuff>();
+                            int num = source.FieldNumber;
+                            do
+                            {
+                                var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var newItem = Read(default(global::battle.BattleBuff), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                                list.Add(newItem);
+                            }
+                            while (source.TryReadFieldHeader(num));
+                            // When the existing list was used, the items are already in it, so no
+                            // reassignment is needed. Only a newly made list is written back.
+                            var value = origList == list ? null : list;
+                            if (value is not null)
+                            {
+                                instance.buffs = value;
+                            }
+                        }
+                        continue;
+                    case 16:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var oldVal = instance.extra_buffs;
+                            var origList = oldVal;
+                            // Same in-place append rule as buffs.
+                            var list = origList ?? new global::System.Collections.Generic.List<global::battle.BattleSkillExtraBuff>();
+                            int num = source.FieldNumber;
+                            do
+                            {
+                                var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                // Each element is read into a new BattleSkillExtraBuff.
+                                var newItem = Read(default(global::battle.BattleSkillExtraBuff), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                                list.Add(newItem);
+                            }
+                            while (source.TryReadFieldHeader(num));
+                            // Writes back only a list this case made itself.
+                            var value = origList == list ? null : list;
+                            if (value is not null)
+                            {
+                                instance.extra_buffs = value;
+                            }
+                        }
+                        continue;
+                    case 17:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var oldVal = instance.concentration_buffs;
+                            var origList = oldVal;
+                            // Same in-place append rule as buffs and extra_buffs.
+                            var list = origList ?? new global::System.Collections.Generic.List<global::battle.BattleSkillExtraBuff>();
+                            int num = source.FieldNumber;
+                            do
+                            {
+                                var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var newItem = Read(default(global::battle.BattleSkillExtraBuff), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                                list.Add(newItem);
+                            }
+                            while (source.TryReadFieldHeader(num));
+                            // Only a newly made list is assigned.
+                            var value = origList == list ? null : list;
+                            if (value is not null)
+                            {
+                                instance.concentration_buffs = value;
+                            }
+                        }
+                        continue;
+                    case 18:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // A null string keeps the existing category_option.
+                            var val = source.ReadString();
+                            if (val is not null)
+                            {
+                                instance.category_option = val;
+                            }
+                        }
+                        continue;
+                    case 19:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance._hp_drain = val;
+                        }
+                        continue;
+                    case 20:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.is_channeling = val;
+                        }
+                        continue;
+                    case 21:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Read as a double, so the message must carry a 64-bit value here.
+                            var val = source.ReadDouble();
+                            instance.attack_damage_ratio = val;
+                        }
+                        continue;
+                    case 22:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance._damage_point = val;
+                        }
+                        continue;
+                    case 23:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance._skill_level = val;
+                        }
+                        continue;
+                    case 24:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.is_unique_target = val;
+                        }
+                        continue;
+                    case 25:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Only 0 to 5 map to a SkillCategory. Other values throw.
+                            int val = source.ReadInt32();
+                            global::battle.BattleSkill.SkillCategory enumVal;
+                            switch (val)
+                            {
+                                case 0: enumVal = global::battle.BattleSkill.SkillCategory.NORMAL_NORMAL; break;
+                                case 1: enumVal = global::battle.BattleSkill.SkillCategory.NORMAL_CONCENTRATION; break;
+                                case 2: enumVal = global::battle.BattleSkill.SkillCategory.NORMAL_CHANNELING; break;
+                                case 3: enumVal = global::battle.BattleSkill.SkillCategory.NORMAL_BUFF; break;
+                                case 4: enumVal = global::battle.BattleSkill.SkillCategory.AUTO_BUFF; break;
+                                case 5: enumVal = global::battle.BattleSkill.SkillCategory.AUTO_NONE; break;
+                                // ThrowEnumException does not return. The default only completes
+                                // assignment.
+                                default: source.ThrowEnumException(typeof(global::battle.BattleSkill.SkillCategory), val); enumVal = default; break;
+                            }
+                            instance.skill_category = enumVal;
+                        }
+                        continue;
+                    case 26:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Repeated int field that accepts both encodings. New values are
+                            // appended after any existing array.
+                            var oldVal = instance.buff_hit_index;
+                            var list = new global::System.Collections.Generic.List<int>();
+                            // Wire type String means packed: one length-prefixed block of varints.
+                            // Any other wire type means one value per field header.
+                            if (source.WireType != global::ProtoBuf.WireType.String)
+                            {
+                                int fieldNumber2 = source.FieldNumber;
+                                do
+                                {
+                                    // Unpacked form: one value per header, continuing while the
+                                    // same field number repeats.
+                                    list.Add(source.ReadInt32());
+                                }
+                                while (source.TryReadFieldHeader(fieldNumber2));
+                            }
+                            else
+                            {
+                                // Packed form: values are read until the sub-item length runs out.
+                                // EndSubItem then restores the outer limit.
+                                var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+                                {
+                                    list.Add(source.ReadInt32());
+                                }
+                                global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            }
+                            var oldArr = oldVal;
+                            int oldLen = oldArr is null ? 0 : oldArr.Length;
+                            // Combined length. For example, 1 existing index plus 3 packed values
+                            // gives 4.
+                            var newVal = new int[oldLen + list.Count];
+                            if (oldLen != 0) oldArr.CopyTo(newVal, 0);
+                            list.CopyTo(newVal, oldLen);
+                            var value = newVal;
+                            if (value is not null)
+                            {
+                                instance.buff_hit_index = value;
+                            }
+                        }
+                        continue;
+                    case 28:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.is_dash = val;
+                        }
+                        continue;
+                    case 29:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.use_skill_level_formula = val;
+                        }
+                        continue;
+                    case 30:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance._skill_level_attack_point = val;
+                        }
+                        continue;
+                    case 31:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadString();
+                            if (val is not null)
+                            {
+                                instance.stance_skill = val;
+                            }
+                        }
+                        continue;
+                    case 32:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Read as a float (single), unlike the double ratios elsewhere.
+                            var val = source.ReadSingle();
+                            instance.concentration_time = val;
+                        }
+                        continue;
+                    case 33:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var oldVal = instance.cast_condition;
+                            var origList = oldVal;
+                            // Same in-place append rule for repeated strings. An existing list
+                            // grows.
+                            var list = origList ?? new global::System.Collections.Generic.List<string>();
+                            int num = source.FieldNumber;
+                            do
+                            {
+                                // Each entry is added as it is read.
+                                list.Add(source.ReadString());
+                            }
+                            while (source.TryReadFieldHeader(num));
+                            // Only a newly made list is assigned back.
+                            var value = origList == list ? null : list;
+                            if (value is not null)
+                            {
+                                instance.cast_condition = value;
+                            }
+                        }
+                        continue;
+                    case 34:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var oldVal = instance.combo_conditions;
+                            var origList = oldVal;
+                            // ComboEffectType entries are read as sub-messages and appended to the
+                            // existing list.
+                            var list = origList ?? new global::System.Collections.Generic.List<global::battle.ComboEffectType>();
+                            int num = source.FieldNumber;
+                            do
+                            {
+                                var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var newItem = Read(default(global::battle.ComboEffectType), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                                list.Add(newItem);
+                            }
+                            while (source.TryReadFieldHeader(num));
+                            // Reassigned only when this case made the list.
+                            var value = origList == list ? null : list;
+                            if (value is not null)
+                            {
+                                instance.combo_conditions = value;
+                            }
+                        }
+                        continue;
+                    case 35:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var oldVal = instance.combo_effect;
+                            // The existing combo_effect is passed in, so repeated occurrences
+                            // merge.
+                            var val = Read(oldVal, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            if (val is not null)
+                            {
+                                instance.combo_effect = val;
+                            }
+                        }
+                        continue;
+                    case 36:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadString();
+                            if (val is not null)
+                            {
+                                instance.hp_drain_bullet = val;
+                            }
+                        }
+                        continue;
+                    case 37:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Only 0 to 10 map to a SkillSlot. Other values throw.
+                            int val = source.ReadInt32();
+                            global::battle.BattleSkill.SkillSlot enumVal;
+                            switch (val)
+                            {
+                                case 0: enumVal = global::battle.BattleSkill.SkillSlot.ES_NONE; break;
+                                case 1: enumVal = global::battle.BattleSkill.SkillSlot.ES_ACTIVE_A; break;
+                                case 2: enumVal = global::battle.BattleSkill.SkillSlot.ES_ACTIVE_B; break;
+                                case 3: enumVal = global::battle.BattleSkill.SkillSlot.SS_PASSIVE_1; break;
+                                case 4: enumVal = global::battle.BattleSkill.SkillSlot.SS_PASSIVE_2; break;
+                                case 5: enumVal = global::battle.BattleSkill.SkillSlot.SS_PASSIVE_3; break;
+                                case 6: enumVal = global::battle.BattleSkill.SkillSlot.SS_LEADER_1; break;
+                                case 7: enumVal = global::battle.BattleSkill.SkillSlot.SS_LEADER_2; break;
+                                case 8: enumVal = global::battle.BattleSkill.SkillSlot.SS_LEADER_3; break;
+                                case 9: enumVal = global::battle.BattleSkill.SkillSlot.CONQUEST_SKILL; break;
+                                case 10: enumVal = global::battle.BattleSkill.SkillSlot.CONQUERED_SKILL; break;
+                                // ThrowEnumException does not return. The default only completes
+                                // assignment.
+                                default: source.ThrowEnumException(typeof(global::battle.BattleSkill.SkillSlot), val); enumVal = default; break;
+                            }
+                            instance.skill_slot = enumVal;
+                        }
+                        continue;
+                    case 38:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.is_action_moving_skill = val;
+                        }
+                        continue;
+                    case 40:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Same append-to-array rule as damage_to_targets, for HitJump
+                            // elements.
+                            var oldVal = instance.hit_jumps;
+                            var list = new global::System.Collections.Generic.List<global::battle.BattleSkill.HitJump>();
+                            int num = source.FieldNumber;
+                            do
+                            {
+                                var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var newItem = Read(default(global::battle.BattleSkill.HitJump), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                                list.Add(newItem);
+                            }
+                            while (source.TryReadFieldHeader(num));
+                            var oldArr = oldVal;
+                            int oldLen = oldArr is null ? 0 : oldArr.Length;
+                            // Combined length of old and new HitJump entries.
+                            var newVal = new global::battle.BattleSkill.HitJump[oldLen + list.Count];
+                            if (oldLen != 0) oldArr.CopyTo(newVal, 0);
+                            list.CopyTo(newVal, oldLen);
+                            var value = newVal;
+                            if (value is not null)
+                            {
+                                instance.hit_jumps = value;
+                            }
+                        }
+                        continue;
+                    case 41:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance.series_target_count = val;
+                        }
+                        continue;
+                    case 42:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance.multishot_count = val;
+                        }
+                        continue;
+                    case 43:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadString();
+                            if (val is not null)
+                            {
+                                instance.hp_drain_damage_pattern_id = val;
+                            }
+                        }
+                        continue;
+                    case 45:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Read as a double.
+                            var val = source.ReadDouble();
+                            instance.base_damage_value = val;
+                        }
+                        continue;
+                    case 46:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Only 0 to 8 map to a DamageElement. The order here fixes which
+                            // number means which member, so reordering these cases changes how
+                            // stored data is read.
+                            int val = source.ReadInt32();
+                            global::battle.DamageElement enumVal;
+                            switch (val)
+                            {
+                                case 0: enumVal = global::battle.DamageElement.EVIL; break;
+                                case 1: enumVal = global::battle.DamageElement.FIRE; break;
+                                case 2: enumVal = global::battle.DamageElement.LIGHT; break;
+                                case 3: enumVal = global::battle.DamageElement.NATURE; break;
+                                case 4: enumVal = global::battle.DamageElement.NONE; break;
+                                case 5: enumVal = global::battle.DamageElement.WATER; break;
+                                case 6: enumVal = global::battle.DamageElement.XXX; break;
+                                case 7: enumVal = global::battle.DamageElement.GHOST; break;
+                                case 8: enumVal = global::battle.DamageElement.SOUL; break;
+                                // ThrowEnumException does not return. The default only completes
+                                // assignment.
+                                default: source.ThrowEnumException(typeof(global::battle.DamageElement), val); enumVal = default; break;
+                            }
+                            instance.damage_element = enumVal;
+                        }
+                        continue;
+                    case 47:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.is_dot_all_hit = val;
+                        }
+                        continue;
+                    case 48:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadInt32();
+                            instance._skill_level_max = val;
+                        }
+                        continue;
+                    case 49:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.is_targetable_team_by_main_target = val;
+                        }
+                        continue;
+                    case 50:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.can_cast_on_silence = val;
+                        }
+                        continue;
+                    case 51:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Packed or unpacked ints, appended to the existing array, as for
+                            // buff_hit_index.
+                            var oldVal = instance.extra_buff_hit_index;
+                            var list = new global::System.Collections.Generic.List<int>();
+                            // Wire type String marks the packed block form.
+                            if (source.WireType != global::ProtoBuf.WireType.String)
+                            {
+                                int fieldNumber2 = source.FieldNumber;
+                                do
+                                {
+                                    list.Add(source.ReadInt32());
+                                }
+                                while (source.TryReadFieldHeader(fieldNumber2));
+                            }
+                            else
+                            {
+                                var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+                                {
+                                    list.Add(source.ReadInt32());
+                                }
+                                global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            }
+                            var oldArr = oldVal;
+                            int oldLen = oldArr is null ? 0 : oldArr.Length;
+                            // Old length plus new count.
+                            var newVal = new int[oldLen + list.Count];
+                            if (oldLen != 0) oldArr.CopyTo(newVal, 0);
+                            list.CopyTo(newVal, oldLen);
+                            var value = newVal;
+                            if (value is not null)
+                            {
+                                instance.extra_buff_hit_index = value;
+                            }
+                        }
+                        continue;
+                    case 52:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.can_cast_on_fear = val;
+                        }
+                        continue;
+                    case 53:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.can_cast_on_stun = val;
+                        }
+                        continue;
+                    case 54:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.can_cast_on_confusion = val;
+                        }
+                        continue;
+                    case 55:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Only 0 to 2 map to a HeroCategory. Other values throw.
+                            int val = source.ReadInt32();
+                            global::battle.HeroCategory enumVal;
+                            switch (val)
+                            {
+                                case 0: enumVal = global::battle.HeroCategory.Unknown; break;
+                                case 1: enumVal = global::battle.HeroCategory.PlayerCategory; break;
+                                case 2: enumVal = global::battle.HeroCategory.MobCategory; break;
+                                default: source.ThrowEnumException(typeof(global::battle.HeroCategory), val); enumVal = default; break;
+                            }
+                            instance.hero_category = enumVal;
+                        }
+                        continue;
+                    case 56:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.buff_each = val;
+                        }
+                        continue;
+                    case 57:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.can_cast_on_paralyze = val;
+                        }
+                        continue;
+                    case 58:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.can_cast_on_petrity = val;
+                        }
+                        continue;
+                    case 59:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.no_mana_on_mutation = val;
+                        }
+                        continue;
+                    case 60:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var oldVal = instance.charge_option;
+                            var val = Read(oldVal, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            if (val is not null)
+                            {
+                                instance.charge_option = val;
+                            }
+                        }
+                        continue;
+                    case 61:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.thorn = val;
+                        }
+                        continue;
+                    case 62:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Only 0 to 2 map to a BuffRandomType. Other values throw.
+                            int val = source.ReadInt32();
+                            global::battle.BuffRandomType enumVal;
+                            switch (val)
+                            {
+                                case 0: enumVal = global::battle.BuffRandomType.NONE; break;
+                                case 1: enumVal = global::battle.BuffRandomType.ALL_RANDOM; break;
+                                case 2: enumVal = global::battle.BuffRandomType.PER_BUFF_RANDOM; break;
+                                default: source.ThrowEnumException(typeof(global::battle.BuffRandomType), val); enumVal = default; break;
+                            }
+                            instance.buff_random = enumVal;
+                        }
+                        continue;
+                    case 63:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var oldVal = instance.dot_sub_targeting;
+                            // The existing dot_sub_targeting receives the merged fields.
+                            var val = Read(oldVal, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            if (val is not null)
+                            {
+                                instance.dot_sub_targeting = val;
+                            }
+                        }
+                        continue;
+                    case 64:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Packed or unpacked ints, appended after existing entries, as for
+                            // buff_hit_index.
+                            var oldVal = instance.dot_hit_index;
+                            var list = new global::System.Collections.Generic.List<int>();
+                            // Wire type String marks the packed block form.
+                            if (source.WireType != global::ProtoBuf.WireType.String)
+                            {
+                                int fieldNumber2 = source.FieldNumber;
+                                do
+                                {
+                                    list.Add(source.ReadInt32());
+                                }
+                                while (source.TryReadFieldHeader(fieldNumber2));
+                            }
+                            else
+                            {
+                                var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+                                {
+                                    list.Add(source.ReadInt32());
+                                }
+                                global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            }
+                            var oldArr = oldVal;
+                            int oldLen = oldArr is null ? 0 : oldArr.Length;
+                            // Old length plus new count.
+                            var newVal = new int[oldLen + list.Count];
+                            if (oldLen != 0) oldArr.CopyTo(newVal, 0);
+                            list.CopyTo(newVal, oldLen);
+                            var value = newVal;
+                            if (value is not null)
+                            {
+                                instance.dot_hit_index = value;
+                            }
+                        }
+                        continue;
+                    case 65:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var oldVal = instance.dot_sub_targeting_flag;
+                            // The existing dot_sub_targeting_flag is passed in for merging.
+                            var val = Read(oldVal, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            if (val is not null)
+                            {
+                                instance.dot_sub_targeting_flag = val;
+                            }
+                        }
+                        continue;
+                    case 66:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Same in-place append rule as cast_condition.
+                            var oldVal = instance.concentration_keep_buff_ids;
+                            var origList = oldVal;
+                            var list = origList ?? new global::System.Collections.Generic.List<string>();
+                            int num = source.FieldNumber;
+                            do
+                            {
+                                list.Add(source.ReadString());
+                            }
+                            while (source.TryReadFieldHeader(num));
+                            // Only a newly made list is assigned back.
+                            var value = origList == list ? null : list;
+                            if (value is not null)
+                            {
+                                instance.concentration_keep_buff_ids = value;
+                            }
+                        }
+                        continue;
+                    case 67:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.can_cast_on_blind = val;
+                        }
+                        continue;
+                    case 68:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            // Read as a double.
+                            var val = source.ReadDouble();
+                            instance.attack_hp_ratio_damage = val;
+                        }
+                        continue;
+                    case 69:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.is_dot_damage_value_zero = val;
+                        }
+                        continue;
+                    case 70:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadString();
+                            if (val is not null)
+                            {
+                                instance.extra_condition_skill = val;
+                            }
+                        }
+                        continue;
+                    case 71:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadString();
+                            if (val is not null)
+                            {
+                                instance.extra_condition_type = val;
+                            }
+                        }
+                        continue;
+                    case 72:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.is_dot_damage_value_one = val;
+                        }
+                        continue;
+                    case 73:
+                        {
+                            if (instance is null)
+                            {
+                                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                                instance = inst;
+                            }
+                            var val = source.ReadBoolean();
+                            instance.use_hp_ratio_damage_max_hp = val;
+                        }
+                        continue;
+                    default:
+                        // The object is still created for an unknown field, so a message holding
+                        // only unknown fields still yields an object.
+                        if (instance is null)
+                        {
+                            global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                            global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                            instance = inst;
+                        }
+                        // SkipField moves past the value using its wire type, whatever field
+                        // number it has.
+                        source.SkipField();
+                        continue;
+                }
+            }
+            // With an empty message and no instance passed in, a new default BattleSkill is
+            // returned, so callers never receive null.
+            if (instance is null)
+            {
+                global::battle.BattleSkill inst = new global::battle.BattleSkill();
+                global::ProtoBuf.ProtoReader.NoteObject(inst, source);
+                instance = inst;
+            }
+            return instance;
+        }
+    }
+}
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006
