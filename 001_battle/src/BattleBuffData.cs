@@ -1,7 +1,5 @@
 using System;
 using ProtoBuf;
-using SkillBuffValueTable;
-using SRF;
 using UnityEngine;
 
 namespace battle {

@@ -1,5 +1,4 @@
 using ProtoBuf;
-using SkillBuffValueTable;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 #if UNITY_EDITOR || UNITY_IOS
 #endif
 using UnityEngine;
-using cmd;
 using ProtoBuf;
 
 namespace battle
