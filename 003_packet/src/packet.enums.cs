@@ -619,4 +619,22 @@ namespace packet
 		[global::ProtoBuf.ProtoEnum(Name=@"SUPPLY_RECEIVED", Value=104)]
 		SUPPLY_RECEIVED = 104,
 	}
+
+	[global::ProtoBuf.ProtoContract(Name=@"GateSlot")]
+	public enum GateSlot
+	{
+	}
+
+	[global::ProtoBuf.ProtoContract(Name=@"SiegeCode")]
+	public enum SiegeCode
+	{
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"SIEGE_OK", Value=1)]
+		SIEGE_OK = 1
+	}
+
+	[global::ProtoBuf.ProtoContract(Name=@"SkillCategory")]
+	public enum SkillCategory
+	{
+	}
 }
