@@ -561,7 +561,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
 		// .battle.BattleUnit.kingdomTypes
         if (a.kingdomTypes != null)
         {
-            // Every element is written, including UNKNOWN as 0, because repeated entries are never
+            // Every element is written, including wii as 0, because repeated entries are never
             // dropped for being zero.
             for(int loop0=0;loop0<a.kingdomTypes.Count;loop0++)
 			{
@@ -575,44 +575,44 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
                 // be written.
                 switch(colon_val61)
 				{
-					case battle.KingdomType.UNKNOWN:
+					case battle.KingdomType.wii:
                         ProtoBuf.ProtoWriter.WriteInt32(0, b);
 					break;
-					case battle.KingdomType.Kingdom1:
+					case battle.KingdomType.chock:
                         ProtoBuf.ProtoWriter.WriteInt32(1, b);
 					break;
-					case battle.KingdomType.Kingdom2:
+					case battle.KingdomType.oh:
                         ProtoBuf.ProtoWriter.WriteInt32(2, b);
 					break;
-					case battle.KingdomType.Kingdom3:
+					case battle.KingdomType.han:
                         ProtoBuf.ProtoWriter.WriteInt32(3, b);
 					break;
-					case battle.KingdomType.Kingdom4:
+					case battle.KingdomType.etc:
                         ProtoBuf.ProtoWriter.WriteInt32(4, b);
 					break;
-					case battle.KingdomType.Kingdom5:
+					case battle.KingdomType.ancient:
                         ProtoBuf.ProtoWriter.WriteInt32(5, b);
 					break;
-					case battle.KingdomType.Kingdom6:
+					case battle.KingdomType.samurai:
                         ProtoBuf.ProtoWriter.WriteInt32(6, b);
 					break;
-					case battle.KingdomType.Kingdom7:
+					case battle.KingdomType.chohan:
                         ProtoBuf.ProtoWriter.WriteInt32(7, b);
 					break;
-					case battle.KingdomType.Kingdom8:
+					case battle.KingdomType.myth:
                         ProtoBuf.ProtoWriter.WriteInt32(8, b);
 					break;
-					case battle.KingdomType.Kingdom9:
+					case battle.KingdomType.max:
                         ProtoBuf.ProtoWriter.WriteInt32(9, b);
 					break;
-					case battle.KingdomType.Kingdom10:
+					case battle.KingdomType.none:
                         ProtoBuf.ProtoWriter.WriteInt32(10, b);
 					break;
-					case battle.KingdomType.Kingdom11:
+					case battle.KingdomType.all:
                         ProtoBuf.ProtoWriter.WriteInt32(11, b);
 					break;
-					case battle.KingdomType.KingdomStone:
-                        // KingdomStone goes out as 12, which follows Kingdom11 in the list; a new
+					case battle.KingdomType.find_kingdom:
+                        // find_kingdom goes out as 12, which follows all in the list; a new
                         // member needs its own case here or it reaches the default branch.
                         ProtoBuf.ProtoWriter.WriteInt32(12, b);
 					break;
@@ -638,17 +638,17 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
 			// .battle.HeroCategory
             battle.HeroCategory colon_val63 = a.hero_category;
             ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.Variant, b);
-            // The outer check already skips value 0, so the CATEGORY_NONE case is reached only if
+            // The outer check already skips value 0, so the Normal case is reached only if
             // that member is not 0.
             switch(colon_val63)
 			{
-				case battle.HeroCategory.CATEGORY_NONE:
+				case battle.HeroCategory.Normal:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;
-				case battle.HeroCategory.CLASS_MARSHAL:
+				case battle.HeroCategory.Elite:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
-				case battle.HeroCategory.CLASS_RACER:
+				case battle.HeroCategory.EX:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				break;
 				default:
@@ -695,35 +695,35 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
 			// .battle.DamageElement
             battle.DamageElement colon_val67 = a.damage_element;
             ProtoBuf.ProtoWriter.WriteFieldHeader(67, ProtoBuf.WireType.Variant, b);
-            // As with hero_category, the zero check above means the ELEMENT_NONE case runs only if
+            // As with hero_category, the zero check above means the physic case runs only if
             // that member is not 0.
             switch(colon_val67)
 			{
-				case battle.DamageElement.ELEMENT_NONE:
+				case battle.DamageElement.physic:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;
-				case battle.DamageElement.ELEMENT_FIRE:
+				case battle.DamageElement.fire:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
-				case battle.DamageElement.ELEMENT_ICE:
+				case battle.DamageElement.ice:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				break;
-				case battle.DamageElement.ELEMENT_LIGHTNING:
+				case battle.DamageElement.poison:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
 				break;
-				case battle.DamageElement.ELEMENT_MENTAL:
+				case battle.DamageElement.lightning:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
 				break;
-				case battle.DamageElement.ELEMENT_EARTH:
+				case battle.DamageElement.dark:
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
 				break;
-				case battle.DamageElement.ELEMENT_WIND:
+				case battle.DamageElement.divine:
                     ProtoBuf.ProtoWriter.WriteInt32(6, b);
 				break;
-				case battle.DamageElement.ELEMENT_SHINING:
+				case battle.DamageElement.Max:
                     ProtoBuf.ProtoWriter.WriteInt32(7, b);
 				break;
-				case battle.DamageElement.ELEMENT_SHADOW:
+				case battle.DamageElement.none:
                     ProtoBuf.ProtoWriter.WriteInt32(8, b);
 				break;
 				default:

@@ -21,7 +21,7 @@ public sealed partial class battleSerializer : TypeModel
       // The header is one varint holding (field number << 3) | wire type. For field 1 with Varint
       // (0) that is 8, one byte 0x08. Fields up to 15 fit in one header byte; from field 16 on,
       // the header takes two bytes, for example field 43 gives 344, encoded 0xD8 0x02.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Int32 uses plain varint, not zigzag. Small positives are short: 300 encodes as 0xAC 0x02.
       // Any negative value sign-extends to 64 bits and always takes 10 bytes, so -1 costs 10
       // bytes.
@@ -30,61 +30,61 @@ public sealed partial class battleSerializer : TypeModel
     int attack = obj._attack;
     if (attack != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(attack, writer);
     }
     int defense = obj._defense;
     if (defense != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(defense, writer);
     }
     int critical_hit = obj._critical_hit;
     if (critical_hit != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(critical_hit, writer);
     }
     int critical_damage = obj._critical_damage;
     if (critical_damage != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(critical_damage, writer);
     }
     int morale = obj._morale;
     if (morale != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(morale, writer);
     }
     int luck = obj._luck;
     if (luck != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(luck, writer);
     }
     int auto_mana_min = obj._auto_mana_min;
     if (auto_mana_min != 0)
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32(auto_mana_min, writer);
     }
     int auto_mana_max = obj._auto_mana_max;
     if (auto_mana_max != 0)
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt32(auto_mana_max, writer);
     }
     int attack_mana = obj._attack_mana;
     if (attack_mana != 0)
     {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
       ProtoWriter.WriteInt32(attack_mana, writer);
     }
     int kill_mana = obj._kill_mana;
     if (kill_mana != 0)
     {
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
       ProtoWriter.WriteInt32(kill_mana, writer);
     }
     // Numbering jumps from 11 to 13. Field 12 is never written, and Read falls through to
@@ -92,181 +92,181 @@ public sealed partial class battleSerializer : TypeModel
     int move_speed = obj._move_speed;
     if (move_speed != 0)
     {
-      ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
       ProtoWriter.WriteInt32(move_speed, writer);
     }
     int magic_resist = obj._magic_resist;
     if (magic_resist != 0)
     {
-      ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
       ProtoWriter.WriteInt32(magic_resist, writer);
     }
     int combo_hit = obj._combo_hit;
     if (combo_hit != 0)
     {
-      ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
       ProtoWriter.WriteInt32(combo_hit, writer);
     }
     int combo_damage = obj._combo_damage;
     if (combo_damage != 0)
     {
-      ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
       ProtoWriter.WriteInt32(combo_damage, writer);
     }
     int wave_mana = obj._wave_mana;
     if (wave_mana != 0)
     {
-      ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
       ProtoWriter.WriteInt32(wave_mana, writer);
     }
     int wave_heal = obj._wave_heal;
     if (wave_heal != 0)
     {
-      ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
       ProtoWriter.WriteInt32(wave_heal, writer);
     }
     int damage_mana_value = obj._damage_mana_value;
     if (damage_mana_value != 0)
     {
-      ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
       ProtoWriter.WriteInt32(damage_mana_value, writer);
     }
     int attack_range = obj._attack_range;
     if (attack_range != 0)
     {
-      ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
       ProtoWriter.WriteInt32(attack_range, writer);
     }
     int fire_resist = obj._fire_resist;
     if (fire_resist != 0)
     {
-      ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
       ProtoWriter.WriteInt32(fire_resist, writer);
     }
     int ice_resist = obj._ice_resist;
     if (ice_resist != 0)
     {
-      ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
       ProtoWriter.WriteInt32(ice_resist, writer);
     }
     int poison_resist = obj._poison_resist;
     if (poison_resist != 0)
     {
-      ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
       ProtoWriter.WriteInt32(poison_resist, writer);
     }
     int lightning_resist = obj._lightning_resist;
     if (lightning_resist != 0)
     {
-      ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
       ProtoWriter.WriteInt32(lightning_resist, writer);
     }
     int dark_resist = obj._dark_resist;
     if (dark_resist != 0)
     {
-      ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
       ProtoWriter.WriteInt32(dark_resist, writer);
     }
     int fire_penetration = obj._fire_penetration;
     if (fire_penetration != 0)
     {
-      ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
       ProtoWriter.WriteInt32(fire_penetration, writer);
     }
     int ice_penetration = obj._ice_penetration;
     if (ice_penetration != 0)
     {
-      ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
       ProtoWriter.WriteInt32(ice_penetration, writer);
     }
     int poison_penetration = obj._poison_penetration;
     if (poison_penetration != 0)
     {
-      ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
       ProtoWriter.WriteInt32(poison_penetration, writer);
     }
     int lightning_penetration = obj._lightning_penetration;
     if (lightning_penetration != 0)
     {
-      ProtoWriter.WriteFieldHeader(29, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
       ProtoWriter.WriteInt32(lightning_penetration, writer);
     }
     int dark_penetration = obj._dark_penetration;
     if (dark_penetration != 0)
     {
-      ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
       ProtoWriter.WriteInt32(dark_penetration, writer);
     }
     int reduction = obj._reduction;
     if (reduction != 0)
     {
-      ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
       ProtoWriter.WriteInt32(reduction, writer);
     }
     int physic_resist = obj._physic_resist;
     if (physic_resist != 0)
     {
-      ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
       ProtoWriter.WriteInt32(physic_resist, writer);
     }
     int physic_penetration = obj._physic_penetration;
     if (physic_penetration != 0)
     {
-      ProtoWriter.WriteFieldHeader(33, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
       ProtoWriter.WriteInt32(physic_penetration, writer);
     }
     int divine_resist = obj._divine_resist;
     if (divine_resist != 0)
     {
-      ProtoWriter.WriteFieldHeader(34, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
       ProtoWriter.WriteInt32(divine_resist, writer);
     }
     int divine_penetration = obj._divine_penetration;
     if (divine_penetration != 0)
     {
-      ProtoWriter.WriteFieldHeader(35, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
       ProtoWriter.WriteInt32(divine_penetration, writer);
     }
     int confusion_dodge = obj._confusion_dodge;
     if (confusion_dodge != 0)
     {
-      ProtoWriter.WriteFieldHeader(36, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
       ProtoWriter.WriteInt32(confusion_dodge, writer);
     }
     int fear_dodge = obj._fear_dodge;
     if (fear_dodge != 0)
     {
-      ProtoWriter.WriteFieldHeader(37, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
       ProtoWriter.WriteInt32(fear_dodge, writer);
     }
     int stun_dodge = obj._stun_dodge;
     if (stun_dodge != 0)
     {
-      ProtoWriter.WriteFieldHeader(38, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
       ProtoWriter.WriteInt32(stun_dodge, writer);
     }
     int down_dodge = obj._down_dodge;
     if (down_dodge != 0)
     {
-      ProtoWriter.WriteFieldHeader(39, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
       ProtoWriter.WriteInt32(down_dodge, writer);
     }
     int silence_dodge = obj._silence_dodge;
     if (silence_dodge != 0)
     {
-      ProtoWriter.WriteFieldHeader(40, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
       ProtoWriter.WriteInt32(silence_dodge, writer);
     }
     int blind_dodge = obj._blind_dodge;
     if (blind_dodge != 0)
     {
-      ProtoWriter.WriteFieldHeader(41, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
       ProtoWriter.WriteInt32(blind_dodge, writer);
     }
     int cc_dodge = obj._cc_dodge;
     if (cc_dodge != 0)
     {
-      ProtoWriter.WriteFieldHeader(42, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
       ProtoWriter.WriteInt32(cc_dodge, writer);
     }
     // This is the highest field number written, and it must stay in step with the branch for 43 in
@@ -274,7 +274,7 @@ public sealed partial class battleSerializer : TypeModel
     int critical_damage_reduction = obj._critical_damage_reduction;
     if (critical_damage_reduction != 0)
     {
-      ProtoWriter.WriteFieldHeader(43, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(43, WireType.Variant, writer);
       ProtoWriter.WriteInt32(critical_damage_reduction, writer);
     }
   }
@@ -798,14 +798,14 @@ public sealed partial class battleSerializer : TypeModel
     bool from_rune = obj.from_rune;
     if (from_rune)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(from_rune, writer);
     }
     // Zero is omitted like the stats above. Negative values take 10 bytes as plain Int32 varints.
     int option_value = obj.option_value;
     if (option_value != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(option_value, writer);
     }
     // A null list writes nothing and ends the method early. Any field added after this point would
@@ -818,7 +818,7 @@ public sealed partial class battleSerializer : TypeModel
     // 0x05.
     foreach (int num in option_numbers)
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
   }

@@ -272,13 +272,13 @@ public sealed partial class battleSerializer : global::ProtoBuf.Meta.TypeModel
                 // throws instead of writing an unreadable number.
                 switch(_tmpvalue_apply_state)
             {
-                    case global::battle.BattleUnitBonusInfo.ApplyState.none:
+                    case global::battle.BattleUnitBonusInfo.ApplyState.everytime:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                         break;
-                    case global::battle.BattleUnitBonusInfo.ApplyState.enable:
+                    case global::battle.BattleUnitBonusInfo.ApplyState.once:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case global::battle.BattleUnitBonusInfo.ApplyState.disable:
+                    case global::battle.BattleUnitBonusInfo.ApplyState.once_applied:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                         break;
                     default:
@@ -426,13 +426,13 @@ public sealed partial class battleSerializer : global::ProtoBuf.Meta.TypeModel
                         switch(builtin = reader.ReadInt32())
                     {
                         case 0:
-                            obj.apply_state = global::battle.BattleUnitBonusInfo.ApplyState.none;
+                            obj.apply_state = global::battle.BattleUnitBonusInfo.ApplyState.everytime;
                             break;
                         case 1:
-                            obj.apply_state = global::battle.BattleUnitBonusInfo.ApplyState.enable;
+                            obj.apply_state = global::battle.BattleUnitBonusInfo.ApplyState.once;
                             break;
                         case 2:
-                            obj.apply_state = global::battle.BattleUnitBonusInfo.ApplyState.disable;
+                            obj.apply_state = global::battle.BattleUnitBonusInfo.ApplyState.once_applied;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::battle.BattleUnitBonusInfo.ApplyState), builtin);
@@ -467,19 +467,19 @@ public sealed partial class battleSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::battle.BattleUnitBonusInfo.Type.none:
+                case global::battle.BattleUnitBonusInfo.Type.server:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case global::battle.BattleUnitBonusInfo.Type.rune:
+                case global::battle.BattleUnitBonusInfo.Type.skill:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::battle.BattleUnitBonusInfo.Type.leader:
+                case global::battle.BattleUnitBonusInfo.Type.bonus:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case global::battle.BattleUnitBonusInfo.Type.leader_control:
+                case global::battle.BattleUnitBonusInfo.Type.visual:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case global::battle.BattleUnitBonusInfo.Type.leader_skill:
+                case global::battle.BattleUnitBonusInfo.Type.max:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
                 default:
@@ -499,19 +499,19 @@ public sealed partial class battleSerializer : global::ProtoBuf.Meta.TypeModel
             switch(value = reader.ReadInt32())
             {
                 case 0:
-                    result = global::battle.BattleUnitBonusInfo.Type.none;
+                    result = global::battle.BattleUnitBonusInfo.Type.server;
                     break;
                 case 1:
-                    result = global::battle.BattleUnitBonusInfo.Type.rune;
+                    result = global::battle.BattleUnitBonusInfo.Type.skill;
                     break;
                 case 2:
-                    result = global::battle.BattleUnitBonusInfo.Type.leader;
+                    result = global::battle.BattleUnitBonusInfo.Type.bonus;
                     break;
                 case 3:
-                    result = global::battle.BattleUnitBonusInfo.Type.leader_control;
+                    result = global::battle.BattleUnitBonusInfo.Type.visual;
                     break;
                 case 4:
-                    result = global::battle.BattleUnitBonusInfo.Type.leader_skill;
+                    result = global::battle.BattleUnitBonusInfo.Type.max;
                     break;
                 default:
                     // An unknown number throws, so a Type added on the writing side breaks reading

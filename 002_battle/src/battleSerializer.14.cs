@@ -208,11 +208,11 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
                 int weightValue = reader.ReadInt32();
                 switch (weightValue)
                 {
-                    case 0: obj.modify_target_weight = global::battle.BattleUnitCondition.ModifyTargetWeight.KeepWeight;
+                    case 0: obj.modify_target_weight = global::battle.BattleUnitCondition.ModifyTargetWeight.None;
                         break;
-                    case 1: obj.modify_target_weight = global::battle.BattleUnitCondition.ModifyTargetWeight.SetFirst;
+                    case 1: obj.modify_target_weight = global::battle.BattleUnitCondition.ModifyTargetWeight.Worst;
                         break;
-                    case 2: obj.modify_target_weight = global::battle.BattleUnitCondition.ModifyTargetWeight.SetLast;
+                    case 2: obj.modify_target_weight = global::battle.BattleUnitCondition.ModifyTargetWeight.Random;
                         break;
                     default: reader.ThrowEnumException(typeof(global::battle.BattleUnitCondition.ModifyTargetWeight), weightValue);
                         break;

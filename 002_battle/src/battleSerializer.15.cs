@@ -130,130 +130,130 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
     {
         // The header is written before the value is checked, so an unknown value throws only after
         // the header has been emitted.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case battle.BattleUnitStat.none:
+            case battle.BattleUnitStat.hp:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case battle.BattleUnitStat.power:
+            case battle.BattleUnitStat.attack:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case battle.BattleUnitStat.magic:
+            case battle.BattleUnitStat.speed:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case battle.BattleUnitStat.hp:
+            case battle.BattleUnitStat.defense:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case battle.BattleUnitStat.block:
+            case battle.BattleUnitStat.magic_resist:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case battle.BattleUnitStat.lifesteal:
+            case battle.BattleUnitStat.critical_hit:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case battle.BattleUnitStat.pierce:
+            case battle.BattleUnitStat.critical_damage:
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case battle.BattleUnitStat.critical:
+            case battle.BattleUnitStat.morale:
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case battle.BattleUnitStat.evade:
+            case battle.BattleUnitStat.luck:
                 ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case battle.BattleUnitStat.stunResist:
+            case battle.BattleUnitStat.attack_mana:
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-            case battle.BattleUnitStat.explosionResist:
+            case battle.BattleUnitStat.damage_mana_value:
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-            case battle.BattleUnitStat.burnResist:
+            case battle.BattleUnitStat.move_speed:
                 ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
-            case battle.BattleUnitStat.freezeResist:
+            case battle.BattleUnitStat.combo_hit:
                 ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
-            case battle.BattleUnitStat.poisonResist:
+            case battle.BattleUnitStat.combo_damage:
                 ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
-            case battle.BattleUnitStat.debuffResist:
+            case battle.BattleUnitStat.wave_mana:
                 ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
-            case battle.BattleUnitStat.buffResist:
+            case battle.BattleUnitStat.wave_heal:
                 ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
-            case battle.BattleUnitStat.equipTileChargeBonus:
+            case battle.BattleUnitStat.kill_mana:
                 ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
-            case battle.BattleUnitStat.skill_cooldown:
+            case battle.BattleUnitStat.physic_resist:
                 ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
-            case battle.BattleUnitStat.cooldown_varient:
+            case battle.BattleUnitStat.fire_resist:
                 ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
-            case battle.BattleUnitStat.resource_bonus:
+            case battle.BattleUnitStat.ice_resist:
                 ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
-            case battle.BattleUnitStat.grid_resource_add:
+            case battle.BattleUnitStat.poison_resist:
                 ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
-            case battle.BattleUnitStat.grid_resource_multi:
+            case battle.BattleUnitStat.lightning_resist:
                 ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
-            case battle.BattleUnitStat.draw_add:
+            case battle.BattleUnitStat.dark_resist:
                 ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
-            case battle.BattleUnitStat.trait_power_bonus:
+            case battle.BattleUnitStat.divine_resist:
                 ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
-            case battle.BattleUnitStat.mine_damage_bonus:
+            case battle.BattleUnitStat.physic_penetration:
                 ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
-            case battle.BattleUnitStat.attack_lightning:
+            case battle.BattleUnitStat.fire_penetration:
                 ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
-            case battle.BattleUnitStat.enemy_weakness:
+            case battle.BattleUnitStat.ice_penetration:
                 ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
-            case battle.BattleUnitStat.triple_turn:
+            case battle.BattleUnitStat.poison_penetration:
                 ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
-            case battle.BattleUnitStat.time_stop:
+            case battle.BattleUnitStat.lightning_penetration:
                 ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
-            case battle.BattleUnitStat.speed:
+            case battle.BattleUnitStat.dark_penetration:
                 ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
-            case battle.BattleUnitStat.moveCndDisable:
+            case battle.BattleUnitStat.divine_penetration:
                 ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
-            case battle.BattleUnitStat.skillCndDisable:
+            case battle.BattleUnitStat.reduction:
                 ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
-            case battle.BattleUnitStat.poisonImmune:
+            case battle.BattleUnitStat.confusion_dodge:
                 ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
-            case battle.BattleUnitStat.rewindable:
+            case battle.BattleUnitStat.fear_dodge:
                 ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
-            case battle.BattleUnitStat.rage:
+            case battle.BattleUnitStat.stun_dodge:
                 ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
-            case battle.BattleUnitStat.maxRage:
+            case battle.BattleUnitStat.down_dodge:
                 ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
-            case battle.BattleUnitStat.rageIncrement:
+            case battle.BattleUnitStat.silence_dodge:
                 ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
-            case battle.BattleUnitStat.maxHp:
+            case battle.BattleUnitStat.blind_dodge:
                 ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
-            case battle.BattleUnitStat.maxBlock:
+            case battle.BattleUnitStat.cc_dodge:
                 ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
-            case battle.BattleUnitStat.general_damage_mult:
+            case battle.BattleUnitStat.critical_damage_reduction:
                 ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
-            case battle.BattleUnitStat.custom:
+            case battle.BattleUnitStat.max:
                 ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
             default:
@@ -274,127 +274,127 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
         switch (wireValue)
         {
             case 0:
-                result = battle.BattleUnitStat.none;
-                break;
-            case 1:
-                result = battle.BattleUnitStat.power;
-                break;
-            case 2:
-                result = battle.BattleUnitStat.magic;
-                break;
-            case 3:
                 result = battle.BattleUnitStat.hp;
                 break;
-            case 4:
-                result = battle.BattleUnitStat.block;
+            case 1:
+                result = battle.BattleUnitStat.attack;
                 break;
-            case 5:
-                result = battle.BattleUnitStat.lifesteal;
-                break;
-            case 6:
-                result = battle.BattleUnitStat.pierce;
-                break;
-            case 7:
-                result = battle.BattleUnitStat.critical;
-                break;
-            case 8:
-                result = battle.BattleUnitStat.evade;
-                break;
-            case 9:
-                result = battle.BattleUnitStat.stunResist;
-                break;
-            case 10:
-                result = battle.BattleUnitStat.explosionResist;
-                break;
-            case 11:
-                result = battle.BattleUnitStat.burnResist;
-                break;
-            case 12:
-                result = battle.BattleUnitStat.freezeResist;
-                break;
-            case 13:
-                result = battle.BattleUnitStat.poisonResist;
-                break;
-            case 14:
-                result = battle.BattleUnitStat.debuffResist;
-                break;
-            case 15:
-                result = battle.BattleUnitStat.buffResist;
-                break;
-            case 16:
-                result = battle.BattleUnitStat.equipTileChargeBonus;
-                break;
-            case 17:
-                result = battle.BattleUnitStat.skill_cooldown;
-                break;
-            case 18:
-                result = battle.BattleUnitStat.cooldown_varient;
-                break;
-            case 19:
-                result = battle.BattleUnitStat.resource_bonus;
-                break;
-            case 20:
-                result = battle.BattleUnitStat.grid_resource_add;
-                break;
-            case 21:
-                result = battle.BattleUnitStat.grid_resource_multi;
-                break;
-            case 22:
-                result = battle.BattleUnitStat.draw_add;
-                break;
-            case 23:
-                result = battle.BattleUnitStat.trait_power_bonus;
-                break;
-            case 24:
-                result = battle.BattleUnitStat.mine_damage_bonus;
-                break;
-            case 25:
-                result = battle.BattleUnitStat.attack_lightning;
-                break;
-            case 26:
-                result = battle.BattleUnitStat.enemy_weakness;
-                break;
-            case 27:
-                result = battle.BattleUnitStat.triple_turn;
-                break;
-            case 28:
-                result = battle.BattleUnitStat.time_stop;
-                break;
-            case 29:
+            case 2:
                 result = battle.BattleUnitStat.speed;
                 break;
+            case 3:
+                result = battle.BattleUnitStat.defense;
+                break;
+            case 4:
+                result = battle.BattleUnitStat.magic_resist;
+                break;
+            case 5:
+                result = battle.BattleUnitStat.critical_hit;
+                break;
+            case 6:
+                result = battle.BattleUnitStat.critical_damage;
+                break;
+            case 7:
+                result = battle.BattleUnitStat.morale;
+                break;
+            case 8:
+                result = battle.BattleUnitStat.luck;
+                break;
+            case 9:
+                result = battle.BattleUnitStat.attack_mana;
+                break;
+            case 10:
+                result = battle.BattleUnitStat.damage_mana_value;
+                break;
+            case 11:
+                result = battle.BattleUnitStat.move_speed;
+                break;
+            case 12:
+                result = battle.BattleUnitStat.combo_hit;
+                break;
+            case 13:
+                result = battle.BattleUnitStat.combo_damage;
+                break;
+            case 14:
+                result = battle.BattleUnitStat.wave_mana;
+                break;
+            case 15:
+                result = battle.BattleUnitStat.wave_heal;
+                break;
+            case 16:
+                result = battle.BattleUnitStat.kill_mana;
+                break;
+            case 17:
+                result = battle.BattleUnitStat.physic_resist;
+                break;
+            case 18:
+                result = battle.BattleUnitStat.fire_resist;
+                break;
+            case 19:
+                result = battle.BattleUnitStat.ice_resist;
+                break;
+            case 20:
+                result = battle.BattleUnitStat.poison_resist;
+                break;
+            case 21:
+                result = battle.BattleUnitStat.lightning_resist;
+                break;
+            case 22:
+                result = battle.BattleUnitStat.dark_resist;
+                break;
+            case 23:
+                result = battle.BattleUnitStat.divine_resist;
+                break;
+            case 24:
+                result = battle.BattleUnitStat.physic_penetration;
+                break;
+            case 25:
+                result = battle.BattleUnitStat.fire_penetration;
+                break;
+            case 26:
+                result = battle.BattleUnitStat.ice_penetration;
+                break;
+            case 27:
+                result = battle.BattleUnitStat.poison_penetration;
+                break;
+            case 28:
+                result = battle.BattleUnitStat.lightning_penetration;
+                break;
+            case 29:
+                result = battle.BattleUnitStat.dark_penetration;
+                break;
             case 30:
-                result = battle.BattleUnitStat.moveCndDisable;
+                result = battle.BattleUnitStat.divine_penetration;
                 break;
             case 31:
-                result = battle.BattleUnitStat.skillCndDisable;
+                result = battle.BattleUnitStat.reduction;
                 break;
             case 32:
-                result = battle.BattleUnitStat.poisonImmune;
+                result = battle.BattleUnitStat.confusion_dodge;
                 break;
             case 33:
-                result = battle.BattleUnitStat.rewindable;
+                result = battle.BattleUnitStat.fear_dodge;
                 break;
             case 34:
-                result = battle.BattleUnitStat.rage;
+                result = battle.BattleUnitStat.stun_dodge;
                 break;
             case 35:
-                result = battle.BattleUnitStat.maxRage;
+                result = battle.BattleUnitStat.down_dodge;
                 break;
             case 36:
-                result = battle.BattleUnitStat.rageIncrement;
+                result = battle.BattleUnitStat.silence_dodge;
                 break;
             case 37:
-                result = battle.BattleUnitStat.maxHp;
+                result = battle.BattleUnitStat.blind_dodge;
                 break;
             case 38:
-                result = battle.BattleUnitStat.maxBlock;
+                result = battle.BattleUnitStat.cc_dodge;
                 break;
             case 39:
-                result = battle.BattleUnitStat.general_damage_mult;
+                result = battle.BattleUnitStat.critical_damage_reduction;
                 break;
             case 40:
-                result = battle.BattleUnitStat.custom;
+                result = battle.BattleUnitStat.max;
                 break;
             default:
                 // An unknown wire number throws, so data from a build with more stats fails here
@@ -419,7 +419,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
         tmp = obj.limit_time;
         if (tmp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // WriteInt32 writes negative values as ten-byte varints. For example, -1 takes 10
             // bytes on the wire, while 1 takes only 1 byte.
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
@@ -427,25 +427,25 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
         tmp = obj.play_time;
         if (tmp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         tmp = obj.incoming_tile_dist;
         if (tmp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         tmp = obj.left_incoming_tile_dist;
         if (tmp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         tmp = obj.right_incoming_tile_dist;
         if (tmp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
     }
@@ -578,14 +578,14 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
         tmp6 = obj.is_apply_every_step;
         if (tmp6)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(tmp6, dest);
         }
         // The local is reused for the second bool. Only a true value is written.
         tmp6 = obj.fix_duration;
         if (tmp6)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(tmp6, dest);
         }
     }
@@ -733,7 +733,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
         tmp2 = obj.apply_left;
         if (tmp2)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(tmp2, dest);
         }
     }
@@ -806,7 +806,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
     }
     /// <summary>
     /// Writes the win condition. The condition type is written only when it differs from
-    /// DEFEAT_ALL, and each amount becomes its own field 2 entry.
+    /// NONE, and each amount becomes its own field 2 entry.
     /// </summary>
     private static void Write(battle.BattleWinCondition obj, ProtoBuf.ProtoWriter dest)
     {
@@ -814,31 +814,31 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(battle.BattleWinCondition), obj.GetType());
         }
-        // DEFEAT_ALL is wire value 0, the protobuf default, so it is not written. A reader then
+        // NONE is wire value 0, the protobuf default, so it is not written. A reader then
         // sees no field 1 and keeps the object's existing type.
-        if (obj.conditionType != battle.WinConditionType.DEFEAT_ALL)
+        if (obj.conditionType != battle.WinConditionType.NONE)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (obj.conditionType)
             {
                 // This case cannot be reached under the guard above. The switch still lists every
                 // value so that the full mapping appears in one place.
-                case battle.WinConditionType.DEFEAT_ALL:
+                case battle.WinConditionType.NONE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case battle.WinConditionType.HOLD_A_TURNS:
+                case battle.WinConditionType.DAMAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case battle.WinConditionType.ELIMINATE_A_TILES:
+                case battle.WinConditionType.ELEMENT_DAMAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case battle.WinConditionType.COLLECT_GOLD:
+                case battle.WinConditionType.HEALED_ALLY:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case battle.WinConditionType.WAVE_DEFEAT_ALL:
+                case battle.WinConditionType.DAMAGED_ALLY:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case battle.WinConditionType.WAVE_DEFEAT_A_TURNS:
+                case battle.WinConditionType.COMBO_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 default:
@@ -861,7 +861,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
             {
                 // Each element gets its own header, which is the unpacked form of a repeated
                 // field. The reader below also accepts the packed form.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp2[tmpFk4], dest);
             }
         }
@@ -873,7 +873,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
     private static battle.BattleWinCondition Read(battle.BattleWinCondition obj, ProtoBuf.ProtoReader source)
     {
         // This local holds the decoded type between the switch and the assignment below. It starts
-        // at DEFEAT_ALL (value 0), but every path that reaches the assignment has either set it or
+        // at NONE (value 0), but every path that reaches the assignment has either set it or
         // thrown.
         battle.WinConditionType conditionType = default(battle.WinConditionType);
         int fieldNumber;
@@ -894,22 +894,22 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
                     switch (tmp)
                     {
                         case 0:
-                            conditionType = battle.WinConditionType.DEFEAT_ALL;
+                            conditionType = battle.WinConditionType.NONE;
                             break;
                         case 1:
-                            conditionType = battle.WinConditionType.HOLD_A_TURNS;
+                            conditionType = battle.WinConditionType.DAMAGE;
                             break;
                         case 2:
-                            conditionType = battle.WinConditionType.ELIMINATE_A_TILES;
+                            conditionType = battle.WinConditionType.ELEMENT_DAMAGE;
                             break;
                         case 3:
-                            conditionType = battle.WinConditionType.COLLECT_GOLD;
+                            conditionType = battle.WinConditionType.HEALED_ALLY;
                             break;
                         case 4:
-                            conditionType = battle.WinConditionType.WAVE_DEFEAT_ALL;
+                            conditionType = battle.WinConditionType.DAMAGED_ALLY;
                             break;
                         case 5:
-                            conditionType = battle.WinConditionType.WAVE_DEFEAT_A_TURNS;
+                            conditionType = battle.WinConditionType.COMBO_COUNT;
                             break;
                         default:
                             source.ThrowEnumException(typeof(battle.WinConditionType), tmp);
@@ -940,7 +940,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
                         tmpFt3 = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The loop stops at the end of the packed block. EndSubItem then checks
                         // the reader is at that end and continues past it.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             tmp = source.ReadInt32();
                             actualList.Add(tmp);

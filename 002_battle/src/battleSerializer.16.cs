@@ -22,7 +22,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
         // whatever category its target already had.
         if ((((int) (category)) != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Values outside 0–5 throw rather than writing a number that Read would reject.
             switch (((int) (category)))
             {
@@ -76,7 +76,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
         // protobuf encodes in ten bytes.
         if ((intType != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(intType, writer);
         }
     }
@@ -422,7 +422,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(battle.DamageElement value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (((int) (value)))
         {
             case 0:
@@ -549,7 +549,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(battle.DamageKind value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (((int) (value)))
         {
             case 0:
@@ -634,7 +634,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(battle.DamageType value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (((int) (value)))
         {
             case 0:
@@ -716,7 +716,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
         int inner = value._inner;
         if ((inner != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(inner, writer);
         }
     }
@@ -842,7 +842,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
         uint inner = value._inner;
         if ((inner != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(inner, writer);
         }
     }
@@ -905,32 +905,32 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
         int damage = value._damage;
         if ((damage != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(damage, writer);
         }
         bool critical = value.critical;
         // Booleans are written only when true. A false flag adds no bytes.
         if (critical)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(critical, writer);
         }
         int shieldedAmount = value._shielded_amount;
         if ((shieldedAmount != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(shieldedAmount, writer);
         }
         int drain = value._drain;
         if ((drain != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(drain, writer);
         }
         bool isHiding = value.is_hiding;
         if (isHiding)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(isHiding, writer);
         }
         // The nested hits in fields 6, 12, 15 and 16 are written by recursive calls to this
@@ -947,7 +947,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
         bool dodge = value.dodge;
         if (dodge)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(dodge, writer);
         }
         battle.DamageType damageType = value.damage_type;
@@ -955,7 +955,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
         // hit, after the earlier fields have already gone to the writer.
         if ((((int) (damageType)) != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             switch (((int) (damageType)))
             {
                 case 0:
@@ -990,7 +990,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
         // damage_type.
         if ((((int) (damageElement)) != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             switch (((int) (damageElement)))
             {
                 case 0:
@@ -1048,13 +1048,13 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
         int extraElementDamage = value.extra_element_damage;
         if ((extraElementDamage != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(extraElementDamage, writer);
         }
         bool isThorned = value.is_thorned;
         if (isThorned)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(isThorned, writer);
         }
         System.Collections.Generic.List<battle.HitData> perkElementDamages = value.perk_element_damages;
@@ -1073,13 +1073,13 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
         bool isPerkElementDamage = value.is_perk_element_damage;
         if (isPerkElementDamage)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(isPerkElementDamage, writer);
         }
         bool fatal = value.fatal;
         if (fatal)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(fatal, writer);
         }
         battle.HitData drainDamage = value.drainDamage;

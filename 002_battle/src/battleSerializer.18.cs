@@ -24,7 +24,7 @@ public sealed partial class battleSerializer : TypeModel
         if (_tick != 0)
         {
             // The header for field 1 as a varint is the single byte 0x08.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(_tick, writer);
         }
         
@@ -261,7 +261,7 @@ public sealed partial class battleSerializer : TypeModel
         int key = obj.Key;
         // The key is written even when it is 0, unlike SkillReserve._tick, so the pair's key is
         // always present on the wire.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(key, writer);
         
         List<battle.BattleHistory.BattleEvent> value = obj.Value;
@@ -339,7 +339,7 @@ public sealed partial class battleSerializer : TypeModel
     {
         // The header is written before the value is checked, so a value outside 0..5 throws with
         // the header already emitted.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (obj != 0)
         {
             if (obj != (battle.BattleSkill.SkillCategory)1)
@@ -419,7 +419,7 @@ public sealed partial class battleSerializer : TypeModel
     /// </summary>
     private static void Write(battle.BattleSkill.SkillSlot obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (obj != 0)
         {
             if (obj != (battle.BattleSkill.SkillSlot)1)
@@ -555,7 +555,7 @@ public sealed partial class battleSerializer : TypeModel
     /// </summary>
     private static void Write(battle.HeroCategory obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (obj != 0)
         {
             if (obj != (battle.HeroCategory)1)
@@ -605,7 +605,7 @@ public sealed partial class battleSerializer : TypeModel
     /// </summary>
     private static void Write(battle.BuffRandomType obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (obj != 0)
         {
             if (obj != (battle.BuffRandomType)1)
@@ -669,7 +669,7 @@ public sealed partial class battleSerializer : TypeModel
             List<int> list = value;
             foreach (int item in list)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(item, writer);
             }
         }
@@ -720,7 +720,7 @@ public sealed partial class battleSerializer : TypeModel
                         // For example, [3, 300] packed arrives as 12 03 03 AC 02, the same values
                         // unpacked as 10 03 10 AC 02; both produce the same list.
                         var subItemToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             @value.Add(reader.ReadInt32());
                         }
@@ -750,7 +750,7 @@ public sealed partial class battleSerializer : TypeModel
     /// </summary>
     private static void Write(battle.BattleUnitBonusInfo.ApplyState obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (obj != 0)
         {
             if (obj != (battle.BattleUnitBonusInfo.ApplyState)1)
@@ -800,7 +800,7 @@ public sealed partial class battleSerializer : TypeModel
     /// </summary>
     private static void Write(battle.BattleUnitCondition.ModifyTargetWeight obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (obj != 0)
         {
             if (obj != (battle.BattleUnitCondition.ModifyTargetWeight)1)
@@ -902,7 +902,7 @@ public sealed partial class battleSerializer : TypeModel
     /// </summary>
     private static void Write(battle.WinConditionType obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (obj != 0)
         {
             if (obj != (battle.WinConditionType)1)
@@ -987,7 +987,7 @@ public sealed partial class battleSerializer : TypeModel
     /// </summary>
     private static void Write(battle.ComboEffectCategory obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (obj != 0)
         {
             if (obj != (battle.ComboEffectCategory)1)
@@ -1071,7 +1071,7 @@ public sealed partial class battleSerializer : TypeModel
     /// Returns the key registered for the type in knownTypes, or -1 when the type is not registered
     /// with this model.
     /// </summary>
-    protected int GetKeyImpl(Type type)
+    protected override int GetKeyImpl(Type type)
     {
         int value;
         if (knownTypes.TryGetValue(type, out value))

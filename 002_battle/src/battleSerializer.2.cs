@@ -71,12 +71,12 @@ public sealed partial class battleSerializer : TypeModel {
 						int value = reader.ReadInt32();
 						// Wire values are mapped one by one rather than cast, so a number with no
 						// listed member is rejected instead of producing an undefined DamageType.
-						// Note that wire 0 is Physical, not None; None is 3.
+						// Note that wire 0 is normal, not none; none is 3.
 						switch (value) {
-							case 0: tmp = battle.DamageType.Physical; break;
-							case 1: tmp = battle.DamageType.Magical; break;
-							case 2: tmp = battle.DamageType.True; break;
-							case 3: tmp = battle.DamageType.None; break;
+							case 0: tmp = battle.DamageType.normal; break;
+							case 1: tmp = battle.DamageType.pure; break;
+							case 2: tmp = battle.DamageType.Max; break;
+							case 3: tmp = battle.DamageType.none; break;
 							default:
 								// ThrowEnumException raises, so the default assignment below only
 								// satisfies definite assignment and is never stored.
@@ -146,19 +146,19 @@ public sealed partial class battleSerializer : TypeModel {
 						battle.DamageElement tmp;
 						if (obj == null) ProtoReader.NoteObject(obj = new battle.BattleDot(), reader);
 						int value = reader.ReadInt32();
-						// Here wire 0 maps to None, unlike DamageType, where 0 is Physical; both
+						// Here wire 0 maps to physic, unlike DamageType, where 0 is normal; both
 						// tables must stay in step with the writer, because a renumbered member
 						// changes the meaning of saved records.
 						switch (value) {
-							case 0: tmp = battle.DamageElement.None; break;
-							case 1: tmp = battle.DamageElement.Fire; break;
-							case 2: tmp = battle.DamageElement.Water; break;
-							case 3: tmp = battle.DamageElement.Earth; break;
-							case 4: tmp = battle.DamageElement.Thunder; break;
-							case 5: tmp = battle.DamageElement.Moonlight; break;
-							case 6: tmp = battle.DamageElement.Sunlight; break;
-							case 7: tmp = battle.DamageElement.Ice; break;
-							case 8: tmp = battle.DamageElement.Wind; break;
+							case 0: tmp = battle.DamageElement.physic; break;
+							case 1: tmp = battle.DamageElement.fire; break;
+							case 2: tmp = battle.DamageElement.ice; break;
+							case 3: tmp = battle.DamageElement.poison; break;
+							case 4: tmp = battle.DamageElement.lightning; break;
+							case 5: tmp = battle.DamageElement.dark; break;
+							case 6: tmp = battle.DamageElement.divine; break;
+							case 7: tmp = battle.DamageElement.Max; break;
+							case 8: tmp = battle.DamageElement.none; break;
 							default:
 								reader.ThrowEnumException(typeof(battle.DamageElement), value);
 								tmp = default(battle.DamageElement);
@@ -189,59 +189,59 @@ public sealed partial class battleSerializer : TypeModel {
 						// or Specific; a new timing needs a new case here, or records carrying it
 						// fail to load with an enum exception.
 						switch (value) {
-							case 0: tmp = battle.BattleTiming.None; break;
-							case 1: tmp = battle.BattleTiming.EverySkillStartBegin; break;
-							case 2: tmp = battle.BattleTiming.EverySkillStartEnd; break;
-							case 3: tmp = battle.BattleTiming.EveryAfterBearing; break;
-							case 4: tmp = battle.BattleTiming.EveryAfterChannelStart; break;
-							case 5: tmp = battle.BattleTiming.EveryAfterChannelEnd; break;
-							case 6: tmp = battle.BattleTiming.EveryAfterCasting; break;
-							case 7: tmp = battle.BattleTiming.EveryAfterBeingTarget; break;
-							case 8: tmp = battle.BattleTiming.SpecificSkillStartBegin; break;
-							case 9: tmp = battle.BattleTiming.SpecificSkillStartEnd; break;
-							case 10: tmp = battle.BattleTiming.SpecificAfterBearing; break;
-							case 11: tmp = battle.BattleTiming.SpecificAfterChannelStart; break;
-							case 12: tmp = battle.BattleTiming.SpecificAfterChannelEnd; break;
-							case 13: tmp = battle.BattleTiming.SpecificAfterCasting; break;
-							case 14: tmp = battle.BattleTiming.SpecificAfterBeingTarget; break;
-							case 15: tmp = battle.BattleTiming.SpecificBeforeDamageSumCalc; break;
-							case 16: tmp = battle.BattleTiming.SpecificBeforeDamageSub; break;
-							case 17: tmp = battle.BattleTiming.SpecificAfterDamageSum; break;
-							case 18: tmp = battle.BattleTiming.SpecificBeforeHealSumCalc; break;
-							case 19: tmp = battle.BattleTiming.SpecificBeforeHealSub; break;
-							case 20: tmp = battle.BattleTiming.SpecificAfterHealSum; break;
-							case 21: tmp = battle.BattleTiming.SpecificBeforeRecover; break;
-							case 22: tmp = battle.BattleTiming.SpecificBeforeDeath; break;
-							case 23: tmp = battle.BattleTiming.SpecificBeforeDamage; break;
-							case 24: tmp = battle.BattleTiming.SpecificBeforeHeal; break;
-							case 25: tmp = battle.BattleTiming.SpecificBeforeRecoverHp; break;
-							case 26: tmp = battle.BattleTiming.SpecificBeforeRecoverTime; break;
-							case 27: tmp = battle.BattleTiming.SpecificDefenceZero; break;
-							case 28: tmp = battle.BattleTiming.EveryBeforeDamageSumCalc; break;
-							case 29: tmp = battle.BattleTiming.EveryBeforeDamageSub; break;
-							case 30: tmp = battle.BattleTiming.EveryAfterDamageSum; break;
-							case 31: tmp = battle.BattleTiming.EveryBeforeHealSumCalc; break;
-							case 32: tmp = battle.BattleTiming.EveryBeforeHealSub; break;
-							case 33: tmp = battle.BattleTiming.EveryAfterHealSum; break;
-							case 34: tmp = battle.BattleTiming.EveryBeforeRecover; break;
-							case 35: tmp = battle.BattleTiming.EveryBeforeDeath; break;
-							case 36: tmp = battle.BattleTiming.EveryBeforeDamage; break;
-							case 37: tmp = battle.BattleTiming.EveryBeforeHeal; break;
-							case 38: tmp = battle.BattleTiming.EveryBeforeRecoverHp; break;
-							case 39: tmp = battle.BattleTiming.EveryBeforeRecoverTime; break;
-							case 40: tmp = battle.BattleTiming.EveryDefenceZero; break;
-							case 41: tmp = battle.BattleTiming.SpecificAfterActiveSkillEnd; break;
-							case 42: tmp = battle.BattleTiming.EveryBeforeActiveSkill; break;
-							case 43: tmp = battle.BattleTiming.EveryAfterActiveSkill; break;
-							case 44: tmp = battle.BattleTiming.SpecificAfterDeath; break;
-							case 45: tmp = battle.BattleTiming.SpecificBeforeBatch; break;
-							case 46: tmp = battle.BattleTiming.SpecificAfterBatch; break;
-							case 47: tmp = battle.BattleTiming.SpecificBeforeTickLog; break;
-							case 48: tmp = battle.BattleTiming.EveryAfterMonsterFight; break;
-							case 49: tmp = battle.BattleTiming.SpecificBeforeTurn; break;
-							case 50: tmp = battle.BattleTiming.SpecificAfterTurn; break;
-							case 51: tmp = battle.BattleTiming.SpecificBeforeFrame; break;
-							case 52: tmp = battle.BattleTiming.SpecificAfterFrame; break;
+							case 0: tmp = battle.BattleTiming.on_default; break;
+							case 1: tmp = battle.BattleTiming.on_passive; break;
+							case 2: tmp = battle.BattleTiming.on_start; break;
+							case 3: tmp = battle.BattleTiming.on_wave; break;
+							case 4: tmp = battle.BattleTiming.on_killed; break;
+							case 5: tmp = battle.BattleTiming.on_kill; break;
+							case 6: tmp = battle.BattleTiming.on_dead; break;
+							case 7: tmp = battle.BattleTiming.on_dead_ally; break;
+							case 8: tmp = battle.BattleTiming.on_dead_enemy; break;
+							case 9: tmp = battle.BattleTiming.on_attack; break;
+							case 10: tmp = battle.BattleTiming.on_attacked; break;
+							case 11: tmp = battle.BattleTiming.on_hit; break;
+							case 12: tmp = battle.BattleTiming.on_critical_hit; break;
+							case 13: tmp = battle.BattleTiming.on_damage; break;
+							case 14: tmp = battle.BattleTiming.on_critical_damage; break;
+							case 15: tmp = battle.BattleTiming.on_use_buff; break;
+							case 16: tmp = battle.BattleTiming.on_get_buff; break;
+							case 17: tmp = battle.BattleTiming.on_use_dot; break;
+							case 18: tmp = battle.BattleTiming.on_get_dot; break;
+							case 19: tmp = battle.BattleTiming.on_my_dot; break;
+							case 20: tmp = battle.BattleTiming.on_my_buff; break;
+							case 21: tmp = battle.BattleTiming.on_enemy_dot; break;
+							case 22: tmp = battle.BattleTiming.on_enemy_buff; break;
+							case 23: tmp = battle.BattleTiming.on_ally_dot; break;
+							case 24: tmp = battle.BattleTiming.on_ally_buff; break;
+							case 25: tmp = battle.BattleTiming.on_shifting; break;
+							case 26: tmp = battle.BattleTiming.on_hp_ratio; break;
+							case 27: tmp = battle.BattleTiming.on_stance_count; break;
+							case 28: tmp = battle.BattleTiming.on_damaged_count; break;
+							case 29: tmp = battle.BattleTiming.on_server; break;
+							case 30: tmp = battle.BattleTiming.on_prestart; break;
+							case 31: tmp = battle.BattleTiming.on_damaged_ratio; break;
+							case 32: tmp = battle.BattleTiming.on_basic_hit_ratio; break;
+							case 33: tmp = battle.BattleTiming.on_basic_hit_target_buff; break;
+							case 34: tmp = battle.BattleTiming.on_basic_hit_target_dot; break;
+							case 35: tmp = battle.BattleTiming.on_hit_hp_ratio; break;
+							case 36: tmp = battle.BattleTiming.on_basic_hit_target_hp_ratio; break;
+							case 37: tmp = battle.BattleTiming.on_hit_target_hp_ratio; break;
+							case 38: tmp = battle.BattleTiming.on_alive_enemy_count; break;
+							case 39: tmp = battle.BattleTiming.on_alive_ally_count; break;
+							case 40: tmp = battle.BattleTiming.on_prekilled; break;
+							case 41: tmp = battle.BattleTiming.on_attack_final_hit_ratio; break;
+							case 42: tmp = battle.BattleTiming.on_damaged_check_ratio; break;
+							case 43: tmp = battle.BattleTiming.on_deploy; break;
+							case 44: tmp = battle.BattleTiming.on_tactic; break;
+							case 45: tmp = battle.BattleTiming.on_not_critical_hit; break;
+							case 46: tmp = battle.BattleTiming.on_no_damaged; break;
+							case 47: tmp = battle.BattleTiming.on_enemy_over_ally; break;
+							case 48: tmp = battle.BattleTiming.on_ally_over_enemy; break;
+							case 49: tmp = battle.BattleTiming.on_enemy_avg_hp_ratio; break;
+							case 50: tmp = battle.BattleTiming.on_ally_avg_hp_ratio; break;
+							case 51: tmp = battle.BattleTiming.on_use_skill; break;
+							case 52: tmp = battle.BattleTiming.max; break;
 							default:
 								reader.ThrowEnumException(typeof(battle.BattleTiming), value);
 								tmp = default(battle.BattleTiming);

@@ -69,26 +69,26 @@ public sealed partial class battleSerializer : TypeModel
                     switch (num2)
                     {
                         case 0:
-                            type6 = DamageType.Direct;
+                            type6 = DamageType.normal;
                             break;
 
                         case 1:
-                            type6 = DamageType.Both;
+                            type6 = DamageType.pure;
                             break;
 
                         case 2:
-                            type6 = DamageType.HpRatio_Current;
+                            type6 = DamageType.Max;
                             break;
 
                         case 3:
-                            type6 = DamageType.HpRatio_Max;
+                            type6 = DamageType.none;
                             break;
 
                         default:
                             // Only wire values 0 to 3 are accepted for DamageType. Anything else
                             // throws and aborts the read.
                             source.ThrowEnumException(typeof(DamageType), num2);
-                            type6 = DamageType.Direct;
+                            type6 = DamageType.normal;
                             break;
                     }
                     value.damage_type = type6;
@@ -165,46 +165,46 @@ public sealed partial class battleSerializer : TypeModel
                     switch (num3)
                     {
                         case 0:
-                            element2 = DamageElement.None;
+                            element2 = DamageElement.physic;
                             break;
 
                         case 1:
-                            element2 = DamageElement.Slash;
+                            element2 = DamageElement.fire;
                             break;
 
                         case 2:
-                            element2 = DamageElement.Strike;
+                            element2 = DamageElement.ice;
                             break;
 
                         case 3:
-                            element2 = DamageElement.Stab;
+                            element2 = DamageElement.poison;
                             break;
 
                         case 4:
-                            element2 = DamageElement.Fire;
+                            element2 = DamageElement.lightning;
                             break;
 
                         case 5:
-                            element2 = DamageElement.Water;
+                            element2 = DamageElement.dark;
                             break;
 
                         case 6:
-                            element2 = DamageElement.Wind;
+                            element2 = DamageElement.divine;
                             break;
 
                         case 7:
-                            element2 = DamageElement.Earth;
+                            element2 = DamageElement.Max;
                             break;
 
                         case 8:
-                            element2 = DamageElement.Holy;
+                            element2 = DamageElement.none;
                             break;
 
                         default:
                             // Only wire values 0 to 8 are accepted for DamageElement. An unknown
                             // element throws rather than falling back to None.
                             source.ThrowEnumException(typeof(DamageElement), num3);
-                            element2 = DamageElement.None;
+                            element2 = DamageElement.physic;
                             break;
                     }
                     value.damage_element = element2;
@@ -263,220 +263,220 @@ public sealed partial class battleSerializer : TypeModel
                     switch (num4)
                     {
                         case 0:
-                            // Wire value 0 maps to OnEnd and 1 maps to None, so wire numbers are
+                            // Wire value 0 maps to on_default and 1 maps to none, so wire numbers are
                             // not assigned in the order the names might suggest. Each number here
                             // fixes the meaning of stored and transmitted data. Changing or
                             // renumbering an entry reinterprets every existing message that uses
                             // it.
-                            timing9 = BattleTiming.OnEnd;
+                            timing9 = BattleTiming.on_default;
                             break;
 
                         case 1:
-                            timing9 = BattleTiming.None;
+                            timing9 = BattleTiming.on_passive;
                             break;
 
                         case 2:
-                            timing9 = BattleTiming.Attack;
+                            timing9 = BattleTiming.on_start;
                             break;
 
                         case 3:
-                            timing9 = BattleTiming.OnAttack;
+                            timing9 = BattleTiming.on_wave;
                             break;
 
                         case 4:
-                            timing9 = BattleTiming.PostSkill;
+                            timing9 = BattleTiming.on_killed;
                             break;
 
                         case 5:
-                            timing9 = BattleTiming.OnReceiveAttack;
+                            timing9 = BattleTiming.on_kill;
                             break;
 
                         case 6:
-                            timing9 = BattleTiming.OnBlock;
+                            timing9 = BattleTiming.on_dead;
                             break;
 
                         case 7:
-                            timing9 = BattleTiming.OnEvasion;
+                            timing9 = BattleTiming.on_dead_ally;
                             break;
 
                         case 8:
-                            timing9 = BattleTiming.OnAttackCritical;
+                            timing9 = BattleTiming.on_dead_enemy;
                             break;
 
                         case 9:
-                            timing9 = BattleTiming.OnSmiteCritical;
+                            timing9 = BattleTiming.on_attack;
                             break;
 
                         case 10:
-                            timing9 = BattleTiming.OnDestroy;
+                            timing9 = BattleTiming.on_attacked;
                             break;
 
                         case 11:
-                            timing9 = BattleTiming.NormalAttack;
+                            timing9 = BattleTiming.on_hit;
                             break;
 
                         case 12:
-                            timing9 = BattleTiming.OverDrive;
+                            timing9 = BattleTiming.on_critical_hit;
                             break;
 
                         case 13:
-                            timing9 = BattleTiming.Active;
+                            timing9 = BattleTiming.on_damage;
                             break;
 
                         case 14:
-                            timing9 = BattleTiming.Immediate;
+                            timing9 = BattleTiming.on_critical_damage;
                             break;
 
                         case 15:
-                            timing9 = BattleTiming.AllHit;
+                            timing9 = BattleTiming.on_use_buff;
                             break;
 
                         case 0x10:
-                            timing9 = BattleTiming.SelfSkillHit;
+                            timing9 = BattleTiming.on_get_buff;
                             break;
 
                         case 0x11:
-                            timing9 = BattleTiming.TargetSkillHit;
+                            timing9 = BattleTiming.on_use_dot;
                             break;
 
                         case 0x12:
-                            timing9 = BattleTiming.TargetSkillHitCritical;
+                            timing9 = BattleTiming.on_get_dot;
                             break;
 
                         case 0x13:
-                            timing9 = BattleTiming.SelfAttackHit;
+                            timing9 = BattleTiming.on_my_dot;
                             break;
 
                         case 20:
-                            timing9 = BattleTiming.OnParry;
+                            timing9 = BattleTiming.on_my_buff;
                             break;
 
                         case 0x15:
-                            timing9 = BattleTiming.SelfSkillAvoid;
+                            timing9 = BattleTiming.on_enemy_dot;
                             break;
 
                         case 0x16:
-                            timing9 = BattleTiming.TargetSkillAvoid;
+                            timing9 = BattleTiming.on_enemy_buff;
                             break;
 
                         case 0x17:
-                            timing9 = BattleTiming.SelfAttackAvoid;
+                            timing9 = BattleTiming.on_ally_dot;
                             break;
 
                         case 0x18:
-                            timing9 = BattleTiming.OnExSkillDrive;
+                            timing9 = BattleTiming.on_ally_buff;
                             break;
 
                         case 0x19:
-                            timing9 = BattleTiming.StressAttack;
+                            timing9 = BattleTiming.on_shifting;
                             break;
 
                         case 0x1a:
-                            timing9 = BattleTiming.SelfHpRatio_Lost;
+                            timing9 = BattleTiming.on_hp_ratio;
                             break;
 
                         case 0x1b:
-                            timing9 = BattleTiming.SelfHpRatio_Stay;
+                            timing9 = BattleTiming.on_stance_count;
                             break;
 
                         case 0x1c:
-                            timing9 = BattleTiming.SelfDotHit_Remaining;
+                            timing9 = BattleTiming.on_damaged_count;
                             break;
 
                         case 0x1d:
-                            timing9 = BattleTiming.SelfDotHit_Growth;
+                            timing9 = BattleTiming.on_server;
                             break;
 
                         case 30:
-                            timing9 = BattleTiming.SelfBuffHit_Stack;
+                            timing9 = BattleTiming.on_prestart;
                             break;
 
                         case 0x1f:
-                            timing9 = BattleTiming.SelfBuffHit_Lost;
+                            timing9 = BattleTiming.on_damaged_ratio;
                             break;
 
                         case 0x20:
-                            timing9 = BattleTiming.TargetHpRatio_Lost;
+                            timing9 = BattleTiming.on_basic_hit_ratio;
                             break;
 
                         case 0x21:
-                            timing9 = BattleTiming.TargetHpRatio_Stay;
+                            timing9 = BattleTiming.on_basic_hit_target_buff;
                             break;
 
                         case 0x22:
-                            timing9 = BattleTiming.TargetDotHit_Remaining;
+                            timing9 = BattleTiming.on_basic_hit_target_dot;
                             break;
 
                         case 0x23:
-                            timing9 = BattleTiming.TargetDotHit_Growth;
+                            timing9 = BattleTiming.on_hit_hp_ratio;
                             break;
 
                         case 0x24:
-                            timing9 = BattleTiming.TargetBuffHit_Stack;
+                            timing9 = BattleTiming.on_basic_hit_target_hp_ratio;
                             break;
 
                         case 0x25:
-                            timing9 = BattleTiming.TargetBuffHit_Lost;
+                            timing9 = BattleTiming.on_hit_target_hp_ratio;
                             break;
 
                         case 0x26:
-                            timing9 = BattleTiming.NoneHpRatio_Lost;
+                            timing9 = BattleTiming.on_alive_enemy_count;
                             break;
 
                         case 0x27:
-                            timing9 = BattleTiming.NoneHpRatio_Stay;
+                            timing9 = BattleTiming.on_alive_ally_count;
                             break;
 
                         case 40:
-                            timing9 = BattleTiming.NoneDotHit_Remaining;
+                            timing9 = BattleTiming.on_prekilled;
                             break;
 
                         case 0x29:
-                            timing9 = BattleTiming.NoneDotHit_Growth;
+                            timing9 = BattleTiming.on_attack_final_hit_ratio;
                             break;
 
                         case 0x2a:
-                            timing9 = BattleTiming.NoneBuffHit_Stack;
+                            timing9 = BattleTiming.on_damaged_check_ratio;
                             break;
 
                         case 0x2b:
-                            timing9 = BattleTiming.NoneBuffHit_Growth;
+                            timing9 = BattleTiming.on_deploy;
                             break;
 
                         case 0x2c:
-                            timing9 = BattleTiming.AllHpRatio_Lost;
+                            timing9 = BattleTiming.on_tactic;
                             break;
 
                         case 0x2d:
-                            timing9 = BattleTiming.AllHpRatio_Stay;
+                            timing9 = BattleTiming.on_not_critical_hit;
                             break;
 
                         case 0x2e:
-                            timing9 = BattleTiming.AllDotHit_Remaining;
+                            timing9 = BattleTiming.on_no_damaged;
                             break;
 
                         case 0x2f:
-                            timing9 = BattleTiming.AllDotHit_Growth;
+                            timing9 = BattleTiming.on_enemy_over_ally;
                             break;
 
                         case 0x30:
-                            timing9 = BattleTiming.AllBuffHit_Stack;
+                            timing9 = BattleTiming.on_ally_over_enemy;
                             break;
 
                         case 0x31:
-                            timing9 = BattleTiming.AllBuffHit_Growth;
+                            timing9 = BattleTiming.on_enemy_avg_hp_ratio;
                             break;
 
                         case 50:
-                            timing9 = BattleTiming.TargetSubTargets_Aura;
+                            timing9 = BattleTiming.on_ally_avg_hp_ratio;
                             break;
 
                         case 0x33:
-                            timing9 = BattleTiming.TargetAllSubTargets_Aura;
+                            timing9 = BattleTiming.on_use_skill;
                             break;
 
                         case 0x34:
-                            timing9 = BattleTiming.OnHarvest;
+                            timing9 = BattleTiming.max;
                             break;
 
                         default:
@@ -485,7 +485,7 @@ public sealed partial class battleSerializer : TypeModel
                             // assignment after it only satisfies definite assignment and is never
                             // used.
                             source.ThrowEnumException(typeof(BattleTiming), num4);
-                            timing9 = BattleTiming.OnEnd;
+                            timing9 = BattleTiming.on_default;
                             break;
                     }
                     value.bonus_timing = timing9;
@@ -596,6 +596,46 @@ public sealed partial class battleSerializer : TypeModel
             value = info26;
         }
         return value;
+    }
+
+    /// <summary>
+    /// Writes one BattleDotInfo as fields 1 to 24, in the wire types that its Read expects. Nulls,
+    /// zeros and false are left out.
+    /// </summary>
+    private static void Write(BattleDotInfo value, ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(BattleDotInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(BattleDotInfo), value.GetType());
+        }
+        WriteStringField(1, value.id, dest);
+        WriteStringField(2, value.category, dest);
+        WriteInt32Field(3, value._damage, dest);
+        WriteEnumField(4, (int)value.damage_type, DamageTypeCount, value.damage_type, dest);
+        WriteInt32Field(5, value._duration, dest);
+        WriteInt32Field(6, value._tick, dest);
+        WriteBooleanField(7, value.apply_gate, dest);
+        WriteInt32Field(8, value._hp_drain, dest);
+        WriteBooleanField(9, value.is_overlap, dest);
+        WriteBooleanField(10, value.is_one_by_owner, dest);
+        WriteEnumField(11, (int)value.damage_element, DamageElementCount, value.damage_element, dest);
+        WriteInt32Field(12, value._damage_value, dest);
+        WriteBooleanField(13, value.is_fixed_damage, dest);
+        WriteBooleanField(14, value.is_one_by_skill, dest);
+        WriteBooleanField(15, value.is_aura, dest);
+        WriteEnumField(16, (int)value.bonus_timing, BattleTimingCount, value.bonus_timing, dest);
+        WriteStringField(17, value.tick_buff, dest);
+        if (value.tick_buff_duration != 0f)
+        {
+            ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(value.tick_buff_duration, dest);
+        }
+        WriteBooleanField(19, value.tick_buff_on_start, dest);
+        WriteInt32Field(20, value._shift_tick, dest);
+        WriteBooleanField(21, value.is_subtarget_drain, dest);
+        WriteBooleanField(22, value.use_hp_ratio_damage_max_hp, dest);
+        WriteBooleanField(23, value.change_hp_ratio, dest);
+        WriteBooleanField(24, value.is_instant_kill, dest);
     }
 
     /// <summary>

@@ -388,64 +388,64 @@ public sealed partial class battleSerializer : TypeModel {
         // NONE is the zero value and is never written, so a reader that sees no field 12 leaves
         // bonus_timing at its default; the NONE case inside the switch below is therefore never
         // reached from here.
-        if(tmp14 != battle.BattleTiming.NONE) {
+        if(tmp14 != battle.BattleTiming.on_default) {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             // Each enum member maps to a fixed wire integer; renumbering the C# enum must not
             // change these numbers, or stored histories would decode to different timings.
             switch (tmp14) {
-                case battle.BattleTiming.NONE:                    ProtoWriter.WriteInt32((int)0, dest);
-                break;                case battle.BattleTiming.BATTLE_START:                    ProtoWriter.WriteInt32((int)1, dest);
-                break;                case battle.BattleTiming.TURN_START:                    ProtoWriter.WriteInt32((int)2, dest);
-                break;                case battle.BattleTiming.TURN_MID:                    ProtoWriter.WriteInt32((int)3, dest);
-                break;                case battle.BattleTiming.ATTACK:                    ProtoWriter.WriteInt32((int)4, dest);
-                break;                case battle.BattleTiming.DAMAGE:                    ProtoWriter.WriteInt32((int)5, dest);
-                break;                case battle.BattleTiming.CRITICAL:                    ProtoWriter.WriteInt32((int)6, dest);
-                break;                case battle.BattleTiming.DODGE:                    ProtoWriter.WriteInt32((int)7, dest);
-                break;                case battle.BattleTiming.BLOCK:                    ProtoWriter.WriteInt32((int)8, dest);
-                break;                case battle.BattleTiming.MEMBER_DEAD:                    ProtoWriter.WriteInt32((int)9, dest);
-                break;                case battle.BattleTiming.MEMBER_OVERKILL:                    ProtoWriter.WriteInt32((int)10, dest);
-                break;                case battle.BattleTiming.TURN_END:                    ProtoWriter.WriteInt32((int)11, dest);
-                break;                case battle.BattleTiming.AFTER_ATTACK:                    ProtoWriter.WriteInt32((int)12, dest);
-                break;                case battle.BattleTiming.AFTER_REMOVE_ACTION:                    ProtoWriter.WriteInt32((int)13, dest);
-                break;                case battle.BattleTiming.DEATH_ATTACK:                    ProtoWriter.WriteInt32((int)14, dest);
-                break;                case battle.BattleTiming.DEATH_MELEE_ATTACK:                    ProtoWriter.WriteInt32((int)15, dest);
-                break;                case battle.BattleTiming.DEATH_DEFENSE:                    ProtoWriter.WriteInt32((int)16, dest);
-                break;                case battle.BattleTiming.KILL_CHARA:                    ProtoWriter.WriteInt32((int)17, dest);
-                break;                case battle.BattleTiming.BATTLE_END:                    ProtoWriter.WriteInt32((int)18, dest);
-                break;                case battle.BattleTiming.FAKE_DEAD:                    ProtoWriter.WriteInt32((int)19, dest);
-                break;                case battle.BattleTiming.RESURRECTION:                    ProtoWriter.WriteInt32((int)20, dest);
-                break;                case battle.BattleTiming.REGIST_CONDITION:                    ProtoWriter.WriteInt32((int)21, dest);
-                break;                case battle.BattleTiming.AFTER_ACTION:                    ProtoWriter.WriteInt32((int)22, dest);
-                break;                case battle.BattleTiming.BEFORE_CONDITION:                    ProtoWriter.WriteInt32((int)23, dest);
-                break;                case battle.BattleTiming.PETRIFY:                    ProtoWriter.WriteInt32((int)24, dest);
-                break;                case battle.BattleTiming.BEFORE_ACTION:                    ProtoWriter.WriteInt32((int)25, dest);
-                break;                case battle.BattleTiming.BEFORE_ATTACK:                    ProtoWriter.WriteInt32((int)26, dest);
-                break;                case battle.BattleTiming.CHECK_CONDITION:                    ProtoWriter.WriteInt32((int)27, dest);
-                break;                case battle.BattleTiming.CHECK_DAMAGE:                    ProtoWriter.WriteInt32((int)28, dest);
-                break;                case battle.BattleTiming.BACK:                    ProtoWriter.WriteInt32((int)29, dest);
-                break;                case battle.BattleTiming.DEATH_PASSIVE:                    ProtoWriter.WriteInt32((int)30, dest);
-                break;                case battle.BattleTiming.PICKUP:                    ProtoWriter.WriteInt32((int)31, dest);
-                break;                case battle.BattleTiming.MAGICAL_ATTACK_TRIGGER:                    ProtoWriter.WriteInt32((int)32, dest);
-                break;                case battle.BattleTiming.MAGICAL_DAMAGE_TRIGGER:                    ProtoWriter.WriteInt32((int)33, dest);
-                break;                case battle.BattleTiming.PHYSICS_ATTACK_TRIGGER:                    ProtoWriter.WriteInt32((int)34, dest);
-                break;                case battle.BattleTiming.PHYSICS_DAMAGE_TRIGGER:                    ProtoWriter.WriteInt32((int)35, dest);
-                break;                case battle.BattleTiming.COG_PHYSICS_ATTACK:                    ProtoWriter.WriteInt32((int)36, dest);
-                break;                case battle.BattleTiming.COG_PHYSICS_DAMAGE:                    ProtoWriter.WriteInt32((int)37, dest);
-                break;                case battle.BattleTiming.COG_MAGICAL_ATTACK:                    ProtoWriter.WriteInt32((int)38, dest);
-                break;                case battle.BattleTiming.COG_MAGICAL_DAMAGE:                    ProtoWriter.WriteInt32((int)39, dest);
-                break;                case battle.BattleTiming.OVERKILL_SKILL_TRIGGER:                    ProtoWriter.WriteInt32((int)40, dest);
-                break;                case battle.BattleTiming.CLONE_CLEAR_TRIGGER:                    ProtoWriter.WriteInt32((int)41, dest);
-                break;                case battle.BattleTiming.NAN_ATTACK:                    ProtoWriter.WriteInt32((int)42, dest);
-                break;                case battle.BattleTiming.INITIALIZE_STATUS_VALUE:                    ProtoWriter.WriteInt32((int)43, dest);
-                break;                case battle.BattleTiming.REFRESH_STATUS_VALUE:                    ProtoWriter.WriteInt32((int)44, dest);
-                break;                case battle.BattleTiming.PHYSICS_DECENTRALIZATION:                    ProtoWriter.WriteInt32((int)45, dest);
-                break;                case battle.BattleTiming.MAGICAL_DECENTRALIZATION:                    ProtoWriter.WriteInt32((int)46, dest);
-                break;                case battle.BattleTiming.PHYSICS_RESISTANCE:                    ProtoWriter.WriteInt32((int)47, dest);
-                break;                case battle.BattleTiming.MAGICAL_RESISTANCE:                    ProtoWriter.WriteInt32((int)48, dest);
-                break;                case battle.BattleTiming.AFTER_CONDITION:                    ProtoWriter.WriteInt32((int)49, dest);
-                break;                case battle.BattleTiming.SUMMON:                    ProtoWriter.WriteInt32((int)50, dest);
-                break;                case battle.BattleTiming.REMOVE_ACTION:                    ProtoWriter.WriteInt32((int)51, dest);
-                break;                case battle.BattleTiming.UNIT_ID_COUNT:                    ProtoWriter.WriteInt32((int)52, dest);
+                case battle.BattleTiming.on_default:                    ProtoWriter.WriteInt32((int)0, dest);
+                break;                case battle.BattleTiming.on_passive:                    ProtoWriter.WriteInt32((int)1, dest);
+                break;                case battle.BattleTiming.on_start:                    ProtoWriter.WriteInt32((int)2, dest);
+                break;                case battle.BattleTiming.on_wave:                    ProtoWriter.WriteInt32((int)3, dest);
+                break;                case battle.BattleTiming.on_killed:                    ProtoWriter.WriteInt32((int)4, dest);
+                break;                case battle.BattleTiming.on_kill:                    ProtoWriter.WriteInt32((int)5, dest);
+                break;                case battle.BattleTiming.on_dead:                    ProtoWriter.WriteInt32((int)6, dest);
+                break;                case battle.BattleTiming.on_dead_ally:                    ProtoWriter.WriteInt32((int)7, dest);
+                break;                case battle.BattleTiming.on_dead_enemy:                    ProtoWriter.WriteInt32((int)8, dest);
+                break;                case battle.BattleTiming.on_attack:                    ProtoWriter.WriteInt32((int)9, dest);
+                break;                case battle.BattleTiming.on_attacked:                    ProtoWriter.WriteInt32((int)10, dest);
+                break;                case battle.BattleTiming.on_hit:                    ProtoWriter.WriteInt32((int)11, dest);
+                break;                case battle.BattleTiming.on_critical_hit:                    ProtoWriter.WriteInt32((int)12, dest);
+                break;                case battle.BattleTiming.on_damage:                    ProtoWriter.WriteInt32((int)13, dest);
+                break;                case battle.BattleTiming.on_critical_damage:                    ProtoWriter.WriteInt32((int)14, dest);
+                break;                case battle.BattleTiming.on_use_buff:                    ProtoWriter.WriteInt32((int)15, dest);
+                break;                case battle.BattleTiming.on_get_buff:                    ProtoWriter.WriteInt32((int)16, dest);
+                break;                case battle.BattleTiming.on_use_dot:                    ProtoWriter.WriteInt32((int)17, dest);
+                break;                case battle.BattleTiming.on_get_dot:                    ProtoWriter.WriteInt32((int)18, dest);
+                break;                case battle.BattleTiming.on_my_dot:                    ProtoWriter.WriteInt32((int)19, dest);
+                break;                case battle.BattleTiming.on_my_buff:                    ProtoWriter.WriteInt32((int)20, dest);
+                break;                case battle.BattleTiming.on_enemy_dot:                    ProtoWriter.WriteInt32((int)21, dest);
+                break;                case battle.BattleTiming.on_enemy_buff:                    ProtoWriter.WriteInt32((int)22, dest);
+                break;                case battle.BattleTiming.on_ally_dot:                    ProtoWriter.WriteInt32((int)23, dest);
+                break;                case battle.BattleTiming.on_ally_buff:                    ProtoWriter.WriteInt32((int)24, dest);
+                break;                case battle.BattleTiming.on_shifting:                    ProtoWriter.WriteInt32((int)25, dest);
+                break;                case battle.BattleTiming.on_hp_ratio:                    ProtoWriter.WriteInt32((int)26, dest);
+                break;                case battle.BattleTiming.on_stance_count:                    ProtoWriter.WriteInt32((int)27, dest);
+                break;                case battle.BattleTiming.on_damaged_count:                    ProtoWriter.WriteInt32((int)28, dest);
+                break;                case battle.BattleTiming.on_server:                    ProtoWriter.WriteInt32((int)29, dest);
+                break;                case battle.BattleTiming.on_prestart:                    ProtoWriter.WriteInt32((int)30, dest);
+                break;                case battle.BattleTiming.on_damaged_ratio:                    ProtoWriter.WriteInt32((int)31, dest);
+                break;                case battle.BattleTiming.on_basic_hit_ratio:                    ProtoWriter.WriteInt32((int)32, dest);
+                break;                case battle.BattleTiming.on_basic_hit_target_buff:                    ProtoWriter.WriteInt32((int)33, dest);
+                break;                case battle.BattleTiming.on_basic_hit_target_dot:                    ProtoWriter.WriteInt32((int)34, dest);
+                break;                case battle.BattleTiming.on_hit_hp_ratio:                    ProtoWriter.WriteInt32((int)35, dest);
+                break;                case battle.BattleTiming.on_basic_hit_target_hp_ratio:                    ProtoWriter.WriteInt32((int)36, dest);
+                break;                case battle.BattleTiming.on_hit_target_hp_ratio:                    ProtoWriter.WriteInt32((int)37, dest);
+                break;                case battle.BattleTiming.on_alive_enemy_count:                    ProtoWriter.WriteInt32((int)38, dest);
+                break;                case battle.BattleTiming.on_alive_ally_count:                    ProtoWriter.WriteInt32((int)39, dest);
+                break;                case battle.BattleTiming.on_prekilled:                    ProtoWriter.WriteInt32((int)40, dest);
+                break;                case battle.BattleTiming.on_attack_final_hit_ratio:                    ProtoWriter.WriteInt32((int)41, dest);
+                break;                case battle.BattleTiming.on_damaged_check_ratio:                    ProtoWriter.WriteInt32((int)42, dest);
+                break;                case battle.BattleTiming.on_deploy:                    ProtoWriter.WriteInt32((int)43, dest);
+                break;                case battle.BattleTiming.on_tactic:                    ProtoWriter.WriteInt32((int)44, dest);
+                break;                case battle.BattleTiming.on_not_critical_hit:                    ProtoWriter.WriteInt32((int)45, dest);
+                break;                case battle.BattleTiming.on_no_damaged:                    ProtoWriter.WriteInt32((int)46, dest);
+                break;                case battle.BattleTiming.on_enemy_over_ally:                    ProtoWriter.WriteInt32((int)47, dest);
+                break;                case battle.BattleTiming.on_ally_over_enemy:                    ProtoWriter.WriteInt32((int)48, dest);
+                break;                case battle.BattleTiming.on_enemy_avg_hp_ratio:                    ProtoWriter.WriteInt32((int)49, dest);
+                break;                case battle.BattleTiming.on_ally_avg_hp_ratio:                    ProtoWriter.WriteInt32((int)50, dest);
+                break;                case battle.BattleTiming.on_use_skill:                    ProtoWriter.WriteInt32((int)51, dest);
+                break;                case battle.BattleTiming.max:                    ProtoWriter.WriteInt32((int)52, dest);
                 // A value outside the listed members, such as an integer cast to BattleTiming,
                 // throws here instead of writing an undecodable number, which also aborts the
                 // whole write of the history.

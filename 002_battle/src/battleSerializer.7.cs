@@ -31,9 +31,9 @@ public sealed partial class battleSerializer : TypeModel
 			ProtoWriter.WriteInt32(tmp1, writer);
 		}
 		DamageType tmp2 = obj.damage_type;
-		// DamageType.Single maps to wire value 0, the protobuf default, so it is left out. The
-		// case for Single inside the switch is never reached through this guard.
-		if(tmp2 != DamageType.Single)
+		// DamageType.normal maps to wire value 0, the protobuf default, so it is left out. The
+		// case for normal inside the switch is never reached through this guard.
+		if(tmp2 != DamageType.normal)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			// Each member is mapped to an explicit wire number rather than cast, so reordering the
@@ -41,16 +41,16 @@ public sealed partial class battleSerializer : TypeModel
 			// ThrowEnumException instead of writing an unknown number.
 			switch(tmp2)
 			{
-			case DamageType.Single:
+			case DamageType.normal:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case DamageType.Area:
+			case DamageType.pure:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case DamageType.Wall:
+			case DamageType.Max:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case DamageType.Zone:
+			case DamageType.none:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -243,29 +243,29 @@ public sealed partial class battleSerializer : TypeModel
 			ProtoWriter.WriteBoolean(tmp25, writer);
 		}
 		BattleSkill.SkillCategory tmp26 = obj.skill_category;
-		// SkillCategory.Normal is wire value 0 and is omitted; for example, Leader is written as
+		// SkillCategory.Melee is wire value 0 and is omitted; for example, Magic is written as
 		// field 25 with value 2.
-		if(tmp26 != BattleSkill.SkillCategory.Normal)
+		if(tmp26 != BattleSkill.SkillCategory.Melee)
 		{
 			ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
 			switch(tmp26)
 			{
-			case BattleSkill.SkillCategory.Normal:
+			case BattleSkill.SkillCategory.Melee:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case BattleSkill.SkillCategory.Active:
+			case BattleSkill.SkillCategory.Shoot:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case BattleSkill.SkillCategory.Leader:
+			case BattleSkill.SkillCategory.Magic:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case BattleSkill.SkillCategory.Passive:
+			case BattleSkill.SkillCategory.Summon:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case BattleSkill.SkillCategory.Friendship:
+			case BattleSkill.SkillCategory.Bonus:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case BattleSkill.SkillCategory.BossSkill:
+			case BattleSkill.SkillCategory.Etc:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
@@ -361,44 +361,44 @@ public sealed partial class battleSerializer : TypeModel
 			ProtoWriter.WriteString(tmp39, writer);
 		}
 		BattleSkill.SkillSlot tmp40 = obj.skill_slot;
-		// SkillSlot.None_ is value 0 and is omitted. The explicit wire numbers from Special as 1
-		// through Frenzy2 as 10 must stay stable for stored data to read back.
-		if(tmp40 != BattleSkill.SkillSlot.None_)
+		// SkillSlot.Basic is value 0 and is omitted. The explicit wire numbers from BasicSecondary as 1
+		// through None as 10 must stay stable for stored data to read back.
+		if(tmp40 != BattleSkill.SkillSlot.Basic)
 		{
 			ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
 			switch(tmp40)
 			{
-			case BattleSkill.SkillSlot.None_:
+			case BattleSkill.SkillSlot.Basic:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case BattleSkill.SkillSlot.Special:
+			case BattleSkill.SkillSlot.BasicSecondary:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case BattleSkill.SkillSlot.Normal:
+			case BattleSkill.SkillSlot.Active:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case BattleSkill.SkillSlot.BossSkill:
+			case BattleSkill.SkillSlot.Auto:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case BattleSkill.SkillSlot.Active1:
+			case BattleSkill.SkillSlot.Bonus:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case BattleSkill.SkillSlot.Active2:
+			case BattleSkill.SkillSlot.SubSkill:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case BattleSkill.SkillSlot.Active3:
+			case BattleSkill.SkillSlot.BasicMutation:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case BattleSkill.SkillSlot.Active4:
+			case BattleSkill.SkillSlot.Pet:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case BattleSkill.SkillSlot.Celestial:
+			case BattleSkill.SkillSlot.ExtraSkill:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case BattleSkill.SkillSlot.Frenzy1:
+			case BattleSkill.SkillSlot.Max:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case BattleSkill.SkillSlot.Frenzy2:
+			case BattleSkill.SkillSlot.None:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
 			default:
@@ -456,38 +456,38 @@ public sealed partial class battleSerializer : TypeModel
 			ProtoWriter.WriteDouble(tmp47, writer);
 		}
 		DamageElement tmp48 = obj.damage_element;
-		// DamageElement.None_ is omitted as the 0 default. Elements map to the wire values 1
+		// DamageElement.physic is omitted as the 0 default. Elements map to the wire values 1
 		// through 8 in the order listed.
-		if(tmp48 != DamageElement.None_)
+		if(tmp48 != DamageElement.physic)
 		{
 			ProtoWriter.WriteFieldHeader(46, WireType.Variant, writer);
 			switch(tmp48)
 			{
-			case DamageElement.None_:
+			case DamageElement.physic:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case DamageElement.Fire:
+			case DamageElement.fire:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case DamageElement.Water:
+			case DamageElement.ice:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case DamageElement.Wind:
+			case DamageElement.poison:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case DamageElement.Earth:
+			case DamageElement.lightning:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case DamageElement.Dark:
+			case DamageElement.dark:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case DamageElement.Fairy:
+			case DamageElement.divine:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case DamageElement.Mind:
+			case DamageElement.Max:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case DamageElement.Miracle:
+			case DamageElement.none:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
 			default:
@@ -549,19 +549,19 @@ public sealed partial class battleSerializer : TypeModel
 			ProtoWriter.WriteBoolean(tmp56, writer);
 		}
 		HeroCategory tmp57 = obj.hero_category;
-		// SoloHero is the 0 default and is omitted; MultiTeam writes 1 and MultiLord writes 2.
-		if(tmp57 != HeroCategory.SoloHero)
+		// Normal is the 0 default and is omitted; Elite writes 1 and EX writes 2.
+		if(tmp57 != HeroCategory.Normal)
 		{
 			ProtoWriter.WriteFieldHeader(55, WireType.Variant, writer);
 			switch(tmp57)
 			{
-			case HeroCategory.SoloHero:
+			case HeroCategory.Normal:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case HeroCategory.MultiTeam:
+			case HeroCategory.Elite:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case HeroCategory.MultiLord:
+			case HeroCategory.EX:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -608,19 +608,19 @@ public sealed partial class battleSerializer : TypeModel
 			ProtoWriter.WriteBoolean(tmp63, writer);
 		}
 		BuffRandomType tmp64 = obj.buff_random;
-		// Disable is the 0 default and is omitted. EnableFluctuate writes 2.
-		if(tmp64 != BuffRandomType.Disable)
+		// none is the 0 default and is omitted. each writes 2.
+		if(tmp64 != BuffRandomType.none)
 		{
 			ProtoWriter.WriteFieldHeader(62, WireType.Variant, writer);
 			switch(tmp64)
 			{
-			case BuffRandomType.Disable:
+			case BuffRandomType.none:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case BuffRandomType.Enable:
+			case BuffRandomType.one:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case BuffRandomType.EnableFluctuate:
+			case BuffRandomType.each:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:

@@ -160,7 +160,7 @@ public sealed partial class battleSerializer : TypeModel
             // StartSubItem limits reading to the packed block's length. HasSubValue reports false
             // at the end of that block, and EndSubItem then restores the outer message.
             var token = ProtoReader.StartSubItem(source);
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
             {
               int packedKingdomValue = source.ReadInt32();
               // This must keep the same 0 to 12 bound as the unpacked branch above, so that a
@@ -232,7 +232,7 @@ public sealed partial class battleSerializer : TypeModel
           else
           {
             var token0 = ProtoReader.StartSubItem(source);
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
             {
               int packedDamageValue = source.ReadInt32();
               if (packedDamageValue < 0 || packedDamageValue > 8)
@@ -320,15 +320,15 @@ public sealed partial class battleSerializer : TypeModel
   /// </summary>
   private static void Write(global::battle.BattleTargetFilter.TeamType value, ProtoWriter dest)
   {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (value)
-    {case global::battle.BattleTargetFilter.TeamType.MYTEAM:
+    {case global::battle.BattleTargetFilter.TeamType.All:
       ProtoWriter.WriteInt32((int)0, dest);
       break;
-    case global::battle.BattleTargetFilter.TeamType.ENEMYTEAM:
+    case global::battle.BattleTargetFilter.TeamType.Ally:
       ProtoWriter.WriteInt32((int)1, dest);
       break;
-    case global::battle.BattleTargetFilter.TeamType.ALLTEAM:
+    case global::battle.BattleTargetFilter.TeamType.Enemy:
       ProtoWriter.WriteInt32((int)2, dest);
       break;
     default:
@@ -346,12 +346,12 @@ public sealed partial class battleSerializer : TypeModel
   {
     int readValue = source.ReadInt32();
     switch (readValue)
-    {case (int)0: return global::battle.BattleTargetFilter.TeamType.MYTEAM;
-    case (int)1: return global::battle.BattleTargetFilter.TeamType.ENEMYTEAM;
-    case (int)2: return global::battle.BattleTargetFilter.TeamType.ALLTEAM;
+    {case (int)0: return global::battle.BattleTargetFilter.TeamType.All;
+    case (int)1: return global::battle.BattleTargetFilter.TeamType.Ally;
+    case (int)2: return global::battle.BattleTargetFilter.TeamType.Enemy;
       // The return after ThrowEnumException is there only to satisfy the compiler. A read never
-      // yields MYTEAM for an unknown number, because the call throws first.
-      default: source.ThrowEnumException(typeof(BattleTargetFilter.TeamType), readValue);return global::battle.BattleTargetFilter.TeamType.MYTEAM;
+      // yields All for an unknown number, because the call throws first.
+      default: source.ThrowEnumException(typeof(BattleTargetFilter.TeamType), readValue);return global::battle.BattleTargetFilter.TeamType.All;
     }
   }
   /// <summary>
@@ -363,165 +363,165 @@ public sealed partial class battleSerializer : TypeModel
   {
     // The field number is always 1 here, whatever field BattleTiming occupies in its containing
     // message.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (value)
-    {case global::battle.BattleTiming.NONE:
+    {case global::battle.BattleTiming.on_default:
       ProtoWriter.WriteInt32((int)0, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_START:
+    case global::battle.BattleTiming.on_passive:
       ProtoWriter.WriteInt32((int)1, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_START_AFTER_ENEMY:
+    case global::battle.BattleTiming.on_start:
       ProtoWriter.WriteInt32((int)2, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_START_AFTER_MYTEAM:
+    case global::battle.BattleTiming.on_wave:
       ProtoWriter.WriteInt32((int)3, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_START_AFTER_HERO_1:
+    case global::battle.BattleTiming.on_killed:
       ProtoWriter.WriteInt32((int)4, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_START_AFTER_HERO_2:
+    case global::battle.BattleTiming.on_kill:
       ProtoWriter.WriteInt32((int)5, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_START_AFTER_HERO_3:
+    case global::battle.BattleTiming.on_dead:
       ProtoWriter.WriteInt32((int)6, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_START_AFTER_HERO_4:
+    case global::battle.BattleTiming.on_dead_ally:
       ProtoWriter.WriteInt32((int)7, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_START_AFTER_ENEMY_1:
+    case global::battle.BattleTiming.on_dead_enemy:
       ProtoWriter.WriteInt32((int)8, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_START_AFTER_ENEMY_2:
+    case global::battle.BattleTiming.on_attack:
       ProtoWriter.WriteInt32((int)9, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_START_AFTER_ENEMY_3:
+    case global::battle.BattleTiming.on_attacked:
       ProtoWriter.WriteInt32((int)10, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_START_AFTER_ENEMY_4:
+    case global::battle.BattleTiming.on_hit:
       ProtoWriter.WriteInt32((int)11, dest);
       break;
-    case global::battle.BattleTiming.WAVE_START:
+    case global::battle.BattleTiming.on_critical_hit:
       ProtoWriter.WriteInt32((int)12, dest);
       break;
-    case global::battle.BattleTiming.TURN_START:
+    case global::battle.BattleTiming.on_damage:
       ProtoWriter.WriteInt32((int)13, dest);
       break;
-    case global::battle.BattleTiming.TURN_END:
+    case global::battle.BattleTiming.on_critical_damage:
       ProtoWriter.WriteInt32((int)14, dest);
       break;
-    case global::battle.BattleTiming.IN_BATTLE_RANDOM:
+    case global::battle.BattleTiming.on_use_buff:
       ProtoWriter.WriteInt32((int)15, dest);
       break;
-    case global::battle.BattleTiming.DEATH_START:
+    case global::battle.BattleTiming.on_get_buff:
       ProtoWriter.WriteInt32((int)16, dest);
       break;
-    case global::battle.BattleTiming.DEATH_AFTERMYTEAM:
+    case global::battle.BattleTiming.on_use_dot:
       ProtoWriter.WriteInt32((int)17, dest);
       break;
-    case global::battle.BattleTiming.DEATH_AFTERENEMY:
+    case global::battle.BattleTiming.on_get_dot:
       ProtoWriter.WriteInt32((int)18, dest);
       break;
-    case global::battle.BattleTiming.DEATH_STRONG:
+    case global::battle.BattleTiming.on_my_dot:
       ProtoWriter.WriteInt32((int)19, dest);
       break;
-    case global::battle.BattleTiming.DEATH_WEAK:
+    case global::battle.BattleTiming.on_my_buff:
       ProtoWriter.WriteInt32((int)20, dest);
       break;
-    case global::battle.BattleTiming.DEATH_S:
+    case global::battle.BattleTiming.on_enemy_dot:
       ProtoWriter.WriteInt32((int)21, dest);
       break;
-    case global::battle.BattleTiming.DEATH_G:
+    case global::battle.BattleTiming.on_enemy_buff:
       ProtoWriter.WriteInt32((int)22, dest);
       break;
-    case global::battle.BattleTiming.DEATH_J:
+    case global::battle.BattleTiming.on_ally_dot:
       ProtoWriter.WriteInt32((int)23, dest);
       break;
-    case global::battle.BattleTiming.DEATH_F:
+    case global::battle.BattleTiming.on_ally_buff:
       ProtoWriter.WriteInt32((int)24, dest);
       break;
-    case global::battle.BattleTiming.DEATH_M:
+    case global::battle.BattleTiming.on_shifting:
       ProtoWriter.WriteInt32((int)25, dest);
       break;
-    case global::battle.BattleTiming.DEATH_DEUTERIUM:
+    case global::battle.BattleTiming.on_hp_ratio:
       ProtoWriter.WriteInt32((int)26, dest);
       break;
-    case global::battle.BattleTiming.DEATH_MYOPIC:
+    case global::battle.BattleTiming.on_stance_count:
       ProtoWriter.WriteInt32((int)27, dest);
       break;
-    case global::battle.BattleTiming.DEATH_SG:
+    case global::battle.BattleTiming.on_damaged_count:
       ProtoWriter.WriteInt32((int)28, dest);
       break;
-    case global::battle.BattleTiming.DEATH_SM:
+    case global::battle.BattleTiming.on_server:
       ProtoWriter.WriteInt32((int)29, dest);
       break;
-    case global::battle.BattleTiming.DEATH_FG:
+    case global::battle.BattleTiming.on_prestart:
       ProtoWriter.WriteInt32((int)30, dest);
       break;
-    case global::battle.BattleTiming.DEATH_FM:
+    case global::battle.BattleTiming.on_damaged_ratio:
       ProtoWriter.WriteInt32((int)31, dest);
       break;
-    case global::battle.BattleTiming.DEATH_MYFUS:
+    case global::battle.BattleTiming.on_basic_hit_ratio:
       ProtoWriter.WriteInt32((int)32, dest);
       break;
-    case global::battle.BattleTiming.DEATH_UNIVERSE:
+    case global::battle.BattleTiming.on_basic_hit_target_buff:
       ProtoWriter.WriteInt32((int)33, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_END:
+    case global::battle.BattleTiming.on_basic_hit_target_dot:
       ProtoWriter.WriteInt32((int)34, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_END_AFTERMYTEAM:
+    case global::battle.BattleTiming.on_hit_hp_ratio:
       ProtoWriter.WriteInt32((int)35, dest);
       break;
-    case global::battle.BattleTiming.BATTLE_END_AFTER_ENEMY:
+    case global::battle.BattleTiming.on_basic_hit_target_hp_ratio:
       ProtoWriter.WriteInt32((int)36, dest);
       break;
-    case global::battle.BattleTiming.WAVE_END:
+    case global::battle.BattleTiming.on_hit_target_hp_ratio:
       ProtoWriter.WriteInt32((int)37, dest);
       break;
-    case global::battle.BattleTiming.ACTION_ACT:
+    case global::battle.BattleTiming.on_alive_enemy_count:
       ProtoWriter.WriteInt32((int)38, dest);
       break;
-    case global::battle.BattleTiming.ACTION_END:
+    case global::battle.BattleTiming.on_alive_ally_count:
       ProtoWriter.WriteInt32((int)39, dest);
       break;
-    case global::battle.BattleTiming.ENEMY_DEAD:
+    case global::battle.BattleTiming.on_prekilled:
       ProtoWriter.WriteInt32((int)40, dest);
       break;
-    case global::battle.BattleTiming.ENEMY_DEAD_SINGLE:
+    case global::battle.BattleTiming.on_attack_final_hit_ratio:
       ProtoWriter.WriteInt32((int)41, dest);
       break;
-    case global::battle.BattleTiming.ENEMY_DEAD_MULTI:
+    case global::battle.BattleTiming.on_damaged_check_ratio:
       ProtoWriter.WriteInt32((int)42, dest);
       break;
-    case global::battle.BattleTiming.ENEMY_BOSS_DEAD:
+    case global::battle.BattleTiming.on_deploy:
       ProtoWriter.WriteInt32((int)43, dest);
       break;
-    case global::battle.BattleTiming.ENEMY_REFIND:
+    case global::battle.BattleTiming.on_tactic:
       ProtoWriter.WriteInt32((int)44, dest);
       break;
-    case global::battle.BattleTiming.MYTEAM_DEAD_MULTI:
+    case global::battle.BattleTiming.on_not_critical_hit:
       ProtoWriter.WriteInt32((int)45, dest);
       break;
-    case global::battle.BattleTiming.CHAIN_ACTION:
+    case global::battle.BattleTiming.on_no_damaged:
       ProtoWriter.WriteInt32((int)46, dest);
       break;
-    case global::battle.BattleTiming.CHAIN_ACTION_START:
+    case global::battle.BattleTiming.on_enemy_over_ally:
       ProtoWriter.WriteInt32((int)47, dest);
       break;
-    case global::battle.BattleTiming.CHAIN_ACTION_END:
+    case global::battle.BattleTiming.on_ally_over_enemy:
       ProtoWriter.WriteInt32((int)48, dest);
       break;
-    case global::battle.BattleTiming.HERO_DISCOVERY:
+    case global::battle.BattleTiming.on_enemy_avg_hp_ratio:
       ProtoWriter.WriteInt32((int)49, dest);
       break;
-    case global::battle.BattleTiming.DAMAGE:
+    case global::battle.BattleTiming.on_ally_avg_hp_ratio:
       ProtoWriter.WriteInt32((int)50, dest);
       break;
-    case global::battle.BattleTiming.OVERKILL:
+    case global::battle.BattleTiming.on_use_skill:
       ProtoWriter.WriteInt32((int)51, dest);
       break;
-    case global::battle.BattleTiming.OVERDAMAGE:
+    case global::battle.BattleTiming.max:
       ProtoWriter.WriteInt32((int)52, dest);
       break;
     // This throws for any BattleTiming value without a case above, which keeps the writer and the
@@ -539,62 +539,62 @@ public sealed partial class battleSerializer : TypeModel
   {
     int readValue = source.ReadInt32();
     switch (readValue)
-    {case (int)0: return global::battle.BattleTiming.NONE;
-    case (int)1: return global::battle.BattleTiming.BATTLE_START;
-    case (int)2: return global::battle.BattleTiming.BATTLE_START_AFTER_ENEMY;
-    case (int)3: return global::battle.BattleTiming.BATTLE_START_AFTER_MYTEAM;
-    case (int)4: return global::battle.BattleTiming.BATTLE_START_AFTER_HERO_1;
-    case (int)5: return global::battle.BattleTiming.BATTLE_START_AFTER_HERO_2;
-    case (int)6: return global::battle.BattleTiming.BATTLE_START_AFTER_HERO_3;
-    case (int)7: return global::battle.BattleTiming.BATTLE_START_AFTER_HERO_4;
-    case (int)8: return global::battle.BattleTiming.BATTLE_START_AFTER_ENEMY_1;
-    case (int)9: return global::battle.BattleTiming.BATTLE_START_AFTER_ENEMY_2;
-    case (int)10: return global::battle.BattleTiming.BATTLE_START_AFTER_ENEMY_3;
-    case (int)11: return global::battle.BattleTiming.BATTLE_START_AFTER_ENEMY_4;
-    case (int)12: return global::battle.BattleTiming.WAVE_START;
-    case (int)13: return global::battle.BattleTiming.TURN_START;
-    case (int)14: return global::battle.BattleTiming.TURN_END;
-    case (int)15: return global::battle.BattleTiming.IN_BATTLE_RANDOM;
-    case (int)16: return global::battle.BattleTiming.DEATH_START;
-    case (int)17: return global::battle.BattleTiming.DEATH_AFTERMYTEAM;
-    case (int)18: return global::battle.BattleTiming.DEATH_AFTERENEMY;
-    case (int)19: return global::battle.BattleTiming.DEATH_STRONG;
-    case (int)20: return global::battle.BattleTiming.DEATH_WEAK;
-    case (int)21: return global::battle.BattleTiming.DEATH_S;
-    case (int)22: return global::battle.BattleTiming.DEATH_G;
-    case (int)23: return global::battle.BattleTiming.DEATH_J;
-    case (int)24: return global::battle.BattleTiming.DEATH_F;
-    case (int)25: return global::battle.BattleTiming.DEATH_M;
-    case (int)26: return global::battle.BattleTiming.DEATH_DEUTERIUM;
-    case (int)27: return global::battle.BattleTiming.DEATH_MYOPIC;
-    case (int)28: return global::battle.BattleTiming.DEATH_SG;
-    case (int)29: return global::battle.BattleTiming.DEATH_SM;
-    case (int)30: return global::battle.BattleTiming.DEATH_FG;
-    case (int)31: return global::battle.BattleTiming.DEATH_FM;
-    case (int)32: return global::battle.BattleTiming.DEATH_MYFUS;
-    case (int)33: return global::battle.BattleTiming.DEATH_UNIVERSE;
-    case (int)34: return global::battle.BattleTiming.BATTLE_END;
-    case (int)35: return global::battle.BattleTiming.BATTLE_END_AFTERMYTEAM;
-    case (int)36: return global::battle.BattleTiming.BATTLE_END_AFTER_ENEMY;
-    case (int)37: return global::battle.BattleTiming.WAVE_END;
-    case (int)38: return global::battle.BattleTiming.ACTION_ACT;
-    case (int)39: return global::battle.BattleTiming.ACTION_END;
-    case (int)40: return global::battle.BattleTiming.ENEMY_DEAD;
-    case (int)41: return global::battle.BattleTiming.ENEMY_DEAD_SINGLE;
-    case (int)42: return global::battle.BattleTiming.ENEMY_DEAD_MULTI;
-    case (int)43: return global::battle.BattleTiming.ENEMY_BOSS_DEAD;
-    case (int)44: return global::battle.BattleTiming.ENEMY_REFIND;
-    case (int)45: return global::battle.BattleTiming.MYTEAM_DEAD_MULTI;
-    case (int)46: return global::battle.BattleTiming.CHAIN_ACTION;
-    case (int)47: return global::battle.BattleTiming.CHAIN_ACTION_START;
-    case (int)48: return global::battle.BattleTiming.CHAIN_ACTION_END;
-    case (int)49: return global::battle.BattleTiming.HERO_DISCOVERY;
-    case (int)50: return global::battle.BattleTiming.DAMAGE;
-    case (int)51: return global::battle.BattleTiming.OVERKILL;
-    case (int)52: return global::battle.BattleTiming.OVERDAMAGE;
+    {case (int)0: return global::battle.BattleTiming.on_default;
+    case (int)1: return global::battle.BattleTiming.on_passive;
+    case (int)2: return global::battle.BattleTiming.on_start;
+    case (int)3: return global::battle.BattleTiming.on_wave;
+    case (int)4: return global::battle.BattleTiming.on_killed;
+    case (int)5: return global::battle.BattleTiming.on_kill;
+    case (int)6: return global::battle.BattleTiming.on_dead;
+    case (int)7: return global::battle.BattleTiming.on_dead_ally;
+    case (int)8: return global::battle.BattleTiming.on_dead_enemy;
+    case (int)9: return global::battle.BattleTiming.on_attack;
+    case (int)10: return global::battle.BattleTiming.on_attacked;
+    case (int)11: return global::battle.BattleTiming.on_hit;
+    case (int)12: return global::battle.BattleTiming.on_critical_hit;
+    case (int)13: return global::battle.BattleTiming.on_damage;
+    case (int)14: return global::battle.BattleTiming.on_critical_damage;
+    case (int)15: return global::battle.BattleTiming.on_use_buff;
+    case (int)16: return global::battle.BattleTiming.on_get_buff;
+    case (int)17: return global::battle.BattleTiming.on_use_dot;
+    case (int)18: return global::battle.BattleTiming.on_get_dot;
+    case (int)19: return global::battle.BattleTiming.on_my_dot;
+    case (int)20: return global::battle.BattleTiming.on_my_buff;
+    case (int)21: return global::battle.BattleTiming.on_enemy_dot;
+    case (int)22: return global::battle.BattleTiming.on_enemy_buff;
+    case (int)23: return global::battle.BattleTiming.on_ally_dot;
+    case (int)24: return global::battle.BattleTiming.on_ally_buff;
+    case (int)25: return global::battle.BattleTiming.on_shifting;
+    case (int)26: return global::battle.BattleTiming.on_hp_ratio;
+    case (int)27: return global::battle.BattleTiming.on_stance_count;
+    case (int)28: return global::battle.BattleTiming.on_damaged_count;
+    case (int)29: return global::battle.BattleTiming.on_server;
+    case (int)30: return global::battle.BattleTiming.on_prestart;
+    case (int)31: return global::battle.BattleTiming.on_damaged_ratio;
+    case (int)32: return global::battle.BattleTiming.on_basic_hit_ratio;
+    case (int)33: return global::battle.BattleTiming.on_basic_hit_target_buff;
+    case (int)34: return global::battle.BattleTiming.on_basic_hit_target_dot;
+    case (int)35: return global::battle.BattleTiming.on_hit_hp_ratio;
+    case (int)36: return global::battle.BattleTiming.on_basic_hit_target_hp_ratio;
+    case (int)37: return global::battle.BattleTiming.on_hit_target_hp_ratio;
+    case (int)38: return global::battle.BattleTiming.on_alive_enemy_count;
+    case (int)39: return global::battle.BattleTiming.on_alive_ally_count;
+    case (int)40: return global::battle.BattleTiming.on_prekilled;
+    case (int)41: return global::battle.BattleTiming.on_attack_final_hit_ratio;
+    case (int)42: return global::battle.BattleTiming.on_damaged_check_ratio;
+    case (int)43: return global::battle.BattleTiming.on_deploy;
+    case (int)44: return global::battle.BattleTiming.on_tactic;
+    case (int)45: return global::battle.BattleTiming.on_not_critical_hit;
+    case (int)46: return global::battle.BattleTiming.on_no_damaged;
+    case (int)47: return global::battle.BattleTiming.on_enemy_over_ally;
+    case (int)48: return global::battle.BattleTiming.on_ally_over_enemy;
+    case (int)49: return global::battle.BattleTiming.on_enemy_avg_hp_ratio;
+    case (int)50: return global::battle.BattleTiming.on_ally_avg_hp_ratio;
+    case (int)51: return global::battle.BattleTiming.on_use_skill;
+    case (int)52: return global::battle.BattleTiming.max;
       // The NONE return cannot be reached for an unknown value, because ThrowEnumException throws
       // before it.
-      default: source.ThrowEnumException(typeof(BattleTiming), readValue);return global::battle.BattleTiming.NONE;
+      default: source.ThrowEnumException(typeof(BattleTiming), readValue);return global::battle.BattleTiming.on_default;
     }
   }
 }

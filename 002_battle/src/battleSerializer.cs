@@ -40,13 +40,13 @@ public sealed partial class battleSerializer : TypeModel
         // Zero is skipped, so a duration of 0 and a missing duration look the same to the reader.
         if(i3 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(i3, b);
         }
         int i4 = a.instance_id;
         if(i4 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(i4, b);
         }
         // Amounts are written as Int32 varints; a negative value still round-trips, but it takes
@@ -54,31 +54,31 @@ public sealed partial class battleSerializer : TypeModel
         int i5 = a._total_amount;
         if(i5 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(i5, b);
         }
         int i6 = a._remain_amount;
         if(i6 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
             ProtoWriter.WriteInt32(i6, b);
         }
         bool b7 = a.is_use_amount;
         if(b7 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
             ProtoWriter.WriteBoolean(b7, b);
         }
         bool b8 = a.is_overlap;
         if(b8 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
             ProtoWriter.WriteBoolean(b8, b);
         }
         int i9 = a.overlap_limit;
         if(i9 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
             ProtoWriter.WriteInt32(i9, b);
         }
         // Sub-objects are written length-prefixed with the String wire type. StartSubItem and
@@ -107,7 +107,7 @@ public sealed partial class battleSerializer : TypeModel
         int i14 = a.history_skill_index;
         if(i14 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
             ProtoWriter.WriteInt32(i14, b);
         }
         string s15 = a.caster_id;
@@ -119,19 +119,19 @@ public sealed partial class battleSerializer : TypeModel
         bool b16 = a.apply_gate;
         if(b16 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
             ProtoWriter.WriteBoolean(b16, b);
         }
         bool b17 = a.is_one_by_owner;
         if(b17 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
             ProtoWriter.WriteBoolean(b17, b);
         }
         bool b18 = a.is_aura;
         if(b18 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
             ProtoWriter.WriteBoolean(b18, b);
         }
         global::battle.BattleTiming e19 = a.bonus_timing;
@@ -140,7 +140,7 @@ public sealed partial class battleSerializer : TypeModel
         // example 7 becomes a single varint byte 0x07.
         if(e19 != default(global::battle.BattleTiming))
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
             switch(e19)
             {
                 case (global::battle.BattleTiming)0:
@@ -329,13 +329,13 @@ public sealed partial class battleSerializer : TypeModel
         uint i22 = a.tactic_level;
         if(i22 != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
             ProtoWriter.WriteUInt32(i22, b);
         }
         bool b23 = a.is_force_add;
         if(b23 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
             ProtoWriter.WriteBoolean(b23, b);
         }
         string s24 = a.serial_buff_id;
@@ -353,7 +353,7 @@ public sealed partial class battleSerializer : TypeModel
         bool b26 = a.use_value_up;
         if(b26 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(26, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, b);
             ProtoWriter.WriteBoolean(b26, b);
         }
     }
@@ -837,7 +837,7 @@ public sealed partial class battleSerializer : TypeModel
         // set a level.
         if(i1 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(i1, b);
         }
     }

@@ -1,8 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 using System.Collections.Generic;
 
-namespace battle
-{
 
     public sealed partial class battleSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -180,7 +178,7 @@ namespace battle
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(battleEnvironment, dest);
-                global::battle.battleSerializer.Write(battleEnvironment, dest);
+                global::battleSerializer.Write(battleEnvironment, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             string category = value.category;
@@ -200,7 +198,7 @@ namespace battle
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                         global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(teamData, dest);
-                        global::battle.battleSerializer.Write(teamData, dest);
+                        global::battleSerializer.Write(teamData, dest);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
                     }
                 }
@@ -232,7 +230,7 @@ namespace battle
                     global::battle.replay.BattleWaveData wave_data = list[i];
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(wave_data, dest);
-                    global::battle.battleSerializer.Write(wave_data, dest);
+                    global::battleSerializer.Write(wave_data, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
                 }
             }
@@ -257,7 +255,7 @@ namespace battle
                     global::battle.replay.RecordString recordString = list2[i];
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(recordString, dest);
-                    global::battle.battleSerializer.Write(recordString, dest);
+                    global::battleSerializer.Write(recordString, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
                 }
             }
@@ -711,7 +709,7 @@ namespace battle
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(skillTargetHistory, dest);
-                global::battle.battleSerializer.Write(skillTargetHistory, dest);
+                global::battleSerializer.Write(skillTargetHistory, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -844,7 +842,7 @@ namespace battle
                     global::battle.BattleHistory.BattleEvent battleEvent = list[i];
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(battleEvent, dest);
-                    global::battle.battleSerializer.Write(battleEvent, dest);
+                    global::battleSerializer.Write(battleEvent, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -914,5 +912,4 @@ namespace battle
         }
         #pragma warning restore CS1572, CS1573
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

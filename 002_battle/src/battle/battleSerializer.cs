@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace battle
-{
 
     public sealed partial class battleSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -69,10 +67,10 @@ namespace battle
                             global::battle.DamageType enumVal;
                             switch (val)
                             {
-                                case 0: enumVal = global::battle.DamageType.Physic; break;
-                                case 1: enumVal = global::battle.DamageType.MAGIC; break;
-                                case 2: enumVal = global::battle.DamageType.PURE; break;
-                                case 3: enumVal = global::battle.DamageType.PENETRATION; break;
+                                case 0: enumVal = global::battle.DamageType.normal; break;
+                                case 1: enumVal = global::battle.DamageType.pure; break;
+                                case 2: enumVal = global::battle.DamageType.Max; break;
+                                case 3: enumVal = global::battle.DamageType.none; break;
                                 // ThrowEnumException does not return. The default assignment is
                                 // there only so enumVal counts as definitely assigned for the line
                                 // after the switch.
@@ -481,12 +479,12 @@ namespace battle
                             global::battle.BattleSkill.SkillCategory enumVal;
                             switch (val)
                             {
-                                case 0: enumVal = global::battle.BattleSkill.SkillCategory.NORMAL_NORMAL; break;
-                                case 1: enumVal = global::battle.BattleSkill.SkillCategory.NORMAL_CONCENTRATION; break;
-                                case 2: enumVal = global::battle.BattleSkill.SkillCategory.NORMAL_CHANNELING; break;
-                                case 3: enumVal = global::battle.BattleSkill.SkillCategory.NORMAL_BUFF; break;
-                                case 4: enumVal = global::battle.BattleSkill.SkillCategory.AUTO_BUFF; break;
-                                case 5: enumVal = global::battle.BattleSkill.SkillCategory.AUTO_NONE; break;
+                                case 0: enumVal = global::battle.BattleSkill.SkillCategory.Melee; break;
+                                case 1: enumVal = global::battle.BattleSkill.SkillCategory.Shoot; break;
+                                case 2: enumVal = global::battle.BattleSkill.SkillCategory.Magic; break;
+                                case 3: enumVal = global::battle.BattleSkill.SkillCategory.Summon; break;
+                                case 4: enumVal = global::battle.BattleSkill.SkillCategory.Bonus; break;
+                                case 5: enumVal = global::battle.BattleSkill.SkillCategory.Etc; break;
                                 // ThrowEnumException does not return. The default only completes
                                 // assignment.
                                 default: source.ThrowEnumException(typeof(global::battle.BattleSkill.SkillCategory), val); enumVal = default; break;
@@ -714,17 +712,17 @@ namespace battle
                             global::battle.BattleSkill.SkillSlot enumVal;
                             switch (val)
                             {
-                                case 0: enumVal = global::battle.BattleSkill.SkillSlot.ES_NONE; break;
-                                case 1: enumVal = global::battle.BattleSkill.SkillSlot.ES_ACTIVE_A; break;
-                                case 2: enumVal = global::battle.BattleSkill.SkillSlot.ES_ACTIVE_B; break;
-                                case 3: enumVal = global::battle.BattleSkill.SkillSlot.SS_PASSIVE_1; break;
-                                case 4: enumVal = global::battle.BattleSkill.SkillSlot.SS_PASSIVE_2; break;
-                                case 5: enumVal = global::battle.BattleSkill.SkillSlot.SS_PASSIVE_3; break;
-                                case 6: enumVal = global::battle.BattleSkill.SkillSlot.SS_LEADER_1; break;
-                                case 7: enumVal = global::battle.BattleSkill.SkillSlot.SS_LEADER_2; break;
-                                case 8: enumVal = global::battle.BattleSkill.SkillSlot.SS_LEADER_3; break;
-                                case 9: enumVal = global::battle.BattleSkill.SkillSlot.CONQUEST_SKILL; break;
-                                case 10: enumVal = global::battle.BattleSkill.SkillSlot.CONQUERED_SKILL; break;
+                                case 0: enumVal = global::battle.BattleSkill.SkillSlot.Basic; break;
+                                case 1: enumVal = global::battle.BattleSkill.SkillSlot.BasicSecondary; break;
+                                case 2: enumVal = global::battle.BattleSkill.SkillSlot.Active; break;
+                                case 3: enumVal = global::battle.BattleSkill.SkillSlot.Auto; break;
+                                case 4: enumVal = global::battle.BattleSkill.SkillSlot.Bonus; break;
+                                case 5: enumVal = global::battle.BattleSkill.SkillSlot.SubSkill; break;
+                                case 6: enumVal = global::battle.BattleSkill.SkillSlot.BasicMutation; break;
+                                case 7: enumVal = global::battle.BattleSkill.SkillSlot.Pet; break;
+                                case 8: enumVal = global::battle.BattleSkill.SkillSlot.ExtraSkill; break;
+                                case 9: enumVal = global::battle.BattleSkill.SkillSlot.Max; break;
+                                case 10: enumVal = global::battle.BattleSkill.SkillSlot.None; break;
                                 // ThrowEnumException does not return. The default only completes
                                 // assignment.
                                 default: source.ThrowEnumException(typeof(global::battle.BattleSkill.SkillSlot), val); enumVal = default; break;
@@ -845,15 +843,15 @@ namespace battle
                             global::battle.DamageElement enumVal;
                             switch (val)
                             {
-                                case 0: enumVal = global::battle.DamageElement.EVIL; break;
-                                case 1: enumVal = global::battle.DamageElement.FIRE; break;
-                                case 2: enumVal = global::battle.DamageElement.LIGHT; break;
-                                case 3: enumVal = global::battle.DamageElement.NATURE; break;
-                                case 4: enumVal = global::battle.DamageElement.NONE; break;
-                                case 5: enumVal = global::battle.DamageElement.WATER; break;
-                                case 6: enumVal = global::battle.DamageElement.XXX; break;
-                                case 7: enumVal = global::battle.DamageElement.GHOST; break;
-                                case 8: enumVal = global::battle.DamageElement.SOUL; break;
+                                case 0: enumVal = global::battle.DamageElement.physic; break;
+                                case 1: enumVal = global::battle.DamageElement.fire; break;
+                                case 2: enumVal = global::battle.DamageElement.ice; break;
+                                case 3: enumVal = global::battle.DamageElement.poison; break;
+                                case 4: enumVal = global::battle.DamageElement.lightning; break;
+                                case 5: enumVal = global::battle.DamageElement.dark; break;
+                                case 6: enumVal = global::battle.DamageElement.divine; break;
+                                case 7: enumVal = global::battle.DamageElement.Max; break;
+                                case 8: enumVal = global::battle.DamageElement.none; break;
                                 // ThrowEnumException does not return. The default only completes
                                 // assignment.
                                 default: source.ThrowEnumException(typeof(global::battle.DamageElement), val); enumVal = default; break;
@@ -1002,9 +1000,9 @@ namespace battle
                             global::battle.HeroCategory enumVal;
                             switch (val)
                             {
-                                case 0: enumVal = global::battle.HeroCategory.Unknown; break;
-                                case 1: enumVal = global::battle.HeroCategory.PlayerCategory; break;
-                                case 2: enumVal = global::battle.HeroCategory.MobCategory; break;
+                                case 0: enumVal = global::battle.HeroCategory.Normal; break;
+                                case 1: enumVal = global::battle.HeroCategory.Elite; break;
+                                case 2: enumVal = global::battle.HeroCategory.EX; break;
                                 default: source.ThrowEnumException(typeof(global::battle.HeroCategory), val); enumVal = default; break;
                             }
                             instance.hero_category = enumVal;
@@ -1101,9 +1099,9 @@ namespace battle
                             global::battle.BuffRandomType enumVal;
                             switch (val)
                             {
-                                case 0: enumVal = global::battle.BuffRandomType.NONE; break;
-                                case 1: enumVal = global::battle.BuffRandomType.ALL_RANDOM; break;
-                                case 2: enumVal = global::battle.BuffRandomType.PER_BUFF_RANDOM; break;
+                                case 0: enumVal = global::battle.BuffRandomType.none; break;
+                                case 1: enumVal = global::battle.BuffRandomType.one; break;
+                                case 2: enumVal = global::battle.BuffRandomType.each; break;
                                 default: source.ThrowEnumException(typeof(global::battle.BuffRandomType), val); enumVal = default; break;
                             }
                             instance.buff_random = enumVal;
@@ -1334,5 +1332,4 @@ namespace battle
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

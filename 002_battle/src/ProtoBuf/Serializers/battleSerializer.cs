@@ -1,5 +1,3 @@
-namespace ProtoBuf.Serializers
-{
   using System;
   using ProtoBuf;
   using System.Collections.Generic;
@@ -278,23 +276,23 @@ namespace ProtoBuf.Serializers
         ProtoWriter.WriteSingle(silenceResistRatio, b);
       }
       global::battle.BattleUnitCondition.ModifyTargetWeight modifyTargetWeight = a.modify_target_weight;
-      // NoChange is the default and writes nothing. Any other value is written as its wire number,
+      // None is the default and writes nothing. Any other value is written as its wire number,
       // even where that number matches the enum's own value, so that a renumbered enum does not
       // change the stream.
-      if (modifyTargetWeight != global::battle.BattleUnitCondition.ModifyTargetWeight.NoChange)
+      if (modifyTargetWeight != global::battle.BattleUnitCondition.ModifyTargetWeight.None)
       {
         ProtoWriter.WriteFieldHeader(39, WireType.Variant, b);
         switch (modifyTargetWeight)
         {
-          // This case can't be reached, because the guard above already excludes NoChange. It
+          // This case can't be reached, because the guard above already excludes None. It
           // keeps the switch complete for every named member.
-          case global::battle.BattleUnitCondition.ModifyTargetWeight.NoChange:
+          case global::battle.BattleUnitCondition.ModifyTargetWeight.None:
             ProtoWriter.WriteInt32(0, b);
             break;
-          case global::battle.BattleUnitCondition.ModifyTargetWeight.High:
+          case global::battle.BattleUnitCondition.ModifyTargetWeight.Worst:
             ProtoWriter.WriteInt32(1, b);
             break;
-          case global::battle.BattleUnitCondition.ModifyTargetWeight.Low:
+          case global::battle.BattleUnitCondition.ModifyTargetWeight.Random:
             ProtoWriter.WriteInt32(2, b);
             break;
           // A value outside the three known members cannot be given a wire number, so the writer
@@ -717,4 +715,3 @@ namespace ProtoBuf.Serializers
       }
     }
   }
-}
