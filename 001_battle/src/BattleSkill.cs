@@ -211,7 +211,7 @@ namespace battle
         /// <summary>
         /// One threshold per star; the last entry is the final, star-three amount.
         /// </summary>
-        [ProtoMember(2)]
+        [ProtoMember(2, OverwriteList = true)]
         public int[] amounts = new int[MAX_CONDITION_STAR];
 
         public int final_amount {

@@ -388,14 +388,15 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
             case 71:
                 if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::battle.BattleUnitCondition(), reader);
                 // Map field. On the wire, each entry is a nested key/value message, and each entry
-                // is added through ICollection.Add.
+                // is added through ICollection.Add. An entry without a key or value reads them as
+                // "" and 0, as protobuf-net's map does.
                 var oldVal5 = obj.class_bonus_basic_damage_ratio;
                 var newVal5 = oldVal5 ?? new System.Collections.Generic.Dictionary<string, float>();
                 int fieldNumber4 = reader.FieldNumber;
                 do
                 {
                     var token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, float>>)newVal5).Add(global::battleSerializer.Read(default(System.Collections.Generic.KeyValuePair<string, float>), reader));
+                    ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, float>>)newVal5).Add(global::battleSerializer.Read(new System.Collections.Generic.KeyValuePair<string, float>("", 0f), reader));
                     ProtoBuf.ProtoReader.EndSubItem(token3, reader);
                 } while (reader.TryReadFieldHeader(fieldNumber4));
                 if (!ReferenceEquals(oldVal5, newVal5)) obj.class_bonus_basic_damage_ratio = newVal5;
@@ -408,7 +409,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
                 do
                 {
                     var token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, float>>)newVal6).Add(global::battleSerializer.Read(default(System.Collections.Generic.KeyValuePair<string, float>), reader));
+                    ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, float>>)newVal6).Add(global::battleSerializer.Read(new System.Collections.Generic.KeyValuePair<string, float>("", 0f), reader));
                     ProtoBuf.ProtoReader.EndSubItem(token4, reader);
                 } while (reader.TryReadFieldHeader(fieldNumber5));
                 if (!ReferenceEquals(oldVal6, newVal6)) obj.class_bonus_reduce_ratio = newVal6;

@@ -867,8 +867,8 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
         }
     }
     /// <summary>
-    /// Reads a win condition. Repeated amounts are appended to any existing array rather than
-    /// replacing it.
+    /// Reads a win condition. The amounts read replace the existing array, as the contract's
+    /// OverwriteList says, so a loaded condition has the amounts that were saved.
     /// </summary>
     private static battle.BattleWinCondition Read(battle.BattleWinCondition obj, ProtoBuf.ProtoReader source)
     {
@@ -926,9 +926,9 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
                     }
 
                     // A packed run and a series of unpacked entries are both collected into
-                    // actualList, then joined to the end of the existing array.
+                    // actualList, which replaces the existing array: nothing old is kept.
                     int[] oldValue;
-                    oldValue = obj.amounts;
+                    oldValue = null;
                     int[] newValue1;
                     List<int> actualList;
                     actualList = new List<int>();
@@ -978,9 +978,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
                     int tmpFb5;
                     tmpFb5 = tmp;
                     int[] newArr6;
-                    // The old elements come first and the new ones after them. For example, an
-                    // existing [5, 7] with new values [3, 9] becomes [5, 7, 3, 9], with a length
-                    // of 2 + 2 = 4.
+                    // With no old elements, the new array holds just the values read.
                     newArr6 = new int[tmpFb5 + actualList.Count];
                     // The copy is skipped when there is nothing old to copy. This also avoids
                     // calling CopyTo on a null array.

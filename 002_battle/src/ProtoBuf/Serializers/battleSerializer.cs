@@ -5,6 +5,24 @@
   public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
   {
     /// <summary>
+    /// Writes one entry of a string-to-float dictionary as protobuf-net's map does: unlike the pair
+    /// written on its own, an empty key and a zero value are left out, and read back as "" and 0.
+    /// </summary>
+    private static void WriteMapEntry(KeyValuePair<string, float> entry, ProtoWriter writer)
+    {
+      if (!string.IsNullOrEmpty(entry.Key))
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+        ProtoWriter.WriteString(entry.Key, writer);
+      }
+      if (entry.Value != 0f)
+      {
+        ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+        ProtoWriter.WriteSingle(entry.Value, writer);
+      }
+    }
+
+    /// <summary>
     /// Writes every non-default member of a BattleUnitCondition as a protobuf field, in ascending
     /// field-number order from 1 to 91. A reader matches values by field number, not by position,
     /// so a field number must never be reused or changed once data has been written with it. A
@@ -549,7 +567,7 @@
             // there is no reference to track. An empty or null dictionary writes no field 71
             // entries at all.
             SubItemToken token = ProtoWriter.StartSubItem((object) null, b);
-            Write(tdvalue, b);
+            WriteMapEntry(tdvalue, b);
             ProtoWriter.EndSubItem(token, b);
           }
         }
@@ -572,7 +590,7 @@
             // read.
             ProtoWriter.WriteFieldHeader(72, WireType.String, b);
             SubItemToken token = ProtoWriter.StartSubItem((object) null, b);
-            Write(current, b);
+            WriteMapEntry(current, b);
             ProtoWriter.EndSubItem(token, b);
           }
         }
