@@ -104,7 +104,7 @@ namespace battle {
 		public void Reset() {
 			buff_id = null;
 			category = null;
-			value = null;
+			SetValue(null);
 			duration = 0;
 			instance_id = 0;
 			total_amount = 0;
@@ -138,7 +138,7 @@ namespace battle {
 		public void CopyFrom( BattleBuff other ) {
 			buff_id = other.buff_id;
 			category = other.category;
-			value = other.value;
+			SetValue(other.value);
 			_duration = other._duration;
 			instance_id = other.instance_id;
 			_total_amount = other._total_amount;

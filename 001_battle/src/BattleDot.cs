@@ -261,6 +261,8 @@ namespace battle
             remain_duration = 0;
             dot_tick = 0;
             remain_tick = 0;
+            shift_tick = 0;
+            remain_shift_tick = 0;
             skill_id = null;
             damage_type = DamageType.none;
             owner_id = null;

@@ -27,6 +27,7 @@ namespace battle
 			damage_point = 0;
 			skill_level = 0;
 			skill_level_max = 0;
+			skill_level_attack_point = 0;
 			buff_random = BuffRandomType.none;
 		}
 

@@ -284,6 +284,8 @@ namespace battle {
 							!string.IsNullOrEmpty(other.timing_str)) {
 							// For example, "atk" merged with "def" becomes "atk,def".
 							timing_str += string.Format(",{0}", other.timing_str);
+							_sep_timing_str = null;
+							_timing_str_numbers = null;
 						}
 
 						bool doAddTargetCategory = true;
