@@ -219,7 +219,7 @@ namespace battle {
     [ProtoBuf.ProtoContract]
     public class SkillTargetHistory {
       public SkillTargetHistory() {
-        _target_index = 0;
+        target_index = 0;
       }
 
       /**

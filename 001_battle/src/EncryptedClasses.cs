@@ -109,10 +109,10 @@ namespace battle {
     public static string Encrypt(string v) {
 
       if (string.IsNullOrEmpty(v)) return v;
+      sb.Length = 0;
       if (sb.Capacity != 256) {
         sb.Capacity = 256;
       }
-      sb.Length = 0;
 
       int n = v.Length;
       for (int i = 0; i < n; ++i) {
@@ -128,10 +128,10 @@ namespace battle {
      */
     public static string Decrypt(string v) {
       if(string.IsNullOrEmpty(v)) return v;
+      sb.Length = 0;
       if (sb.Capacity != 256) {
         sb.Capacity = 256;
       }
-      sb.Length = 0;
 
       int n = v.Length;
       for (int i = 0; i < n; ++i) {

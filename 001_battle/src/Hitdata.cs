@@ -185,6 +185,9 @@ namespace battle {
             if (drainDamage != null) {
                 drainDamage.Reset();
             }
+            if (invigorationTargetDrain != null) {
+                invigorationTargetDrain.Reset();
+            }
         }
         public HitData()
         {

@@ -148,11 +148,11 @@ using System.Collections;
                     // moves lst[4] to 1 and the removed item to 4. The order of in-use items is
                     // not kept.
                     int start = count;
+                    lst[i].Reset();	// このままだと外部から参照されていて再利用時にバグる可能性があるのでここでリセットする
                     if (start != i) {
                         // 最後の要素と差し替える
                         // （アクティブなオブジェクトがNextで取得する位置より前に出ないように交換）
                         T tmp = lst[i];
-                        tmp.Reset();	// このままだと外部から参照されていて再利用時にバグる可能性があるのでここでリセットする
                         lst[i] = lst[start];
                         lst[start] = tmp;
         			}
@@ -174,11 +174,11 @@ using System.Collections;
                     // Nextで取得できる範囲を１つ減らすだけでOK
                     --this.count;
                     int start = this.count;
+                    lst[i].Reset();	// このままだと外部から参照されていて再利用時にバグる可能性があるのでここでリセットする
                     if (start != i) {
                         // 最後の要素と差し替える
                         // （アクティブなオブジェクトがNextで取得する位置より前に出ないように交換）
                         T tmp = lst[i];
-                        tmp.Reset();	// このままだと外部から参照されていて再利用時にバグる可能性があるのでここでリセットする
                         lst[i] = lst[start];
                         lst[start] = tmp;
                     }
@@ -199,11 +199,11 @@ using System.Collections;
                 // Nextで取得できる範囲を１つ減らすだけでOK
                 --this.count;
                 int start = this.count;
+                lst[i].Reset();	// このままだと外部から参照されていて再利用時にバグる可能性があるのでここでリセットする
                 if (start != i) {
                     // 最後の要素と差し替える
                     // （アクティブなオブジェクトがNextで取得する位置より前に出ないように交換）
                     T tmp = lst[i];
-                    tmp.Reset();	// このままだと外部から参照されていて再利用時にバグる可能性があるのでここでリセットする
                     lst[i] = lst[start];
                     lst[start] = tmp;
                 }
