@@ -278,6 +278,12 @@ namespace battle
             is_aura = false;
             damage_element = DamageElement.none;
             bonus_timing = BattleTiming.on_default;
+            tick_buff = null;
+            tick_buff_duration = 0f;
+            tick_buff_on_start = false;
+            is_subtarget_drain = false;
+            use_hp_ratio_damage_max_hp = false;
+            change_hp_ratio = false;
             is_weapon_break = false;
         }
 
