@@ -134,6 +134,8 @@ namespace battle {
 				target_category == other.target_category &&
 				option == other.option &&
 				option_value == other.option_value &&
+				damage_element == other.damage_element &&
+				from_rune == other.from_rune &&
 				IsSameOptionNumbers( option_numbers, other.option_numbers ) &&
 				IsSameBonusEffectTargetFilter(other)) {
 
