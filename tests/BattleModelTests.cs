@@ -115,6 +115,10 @@ public class BattleModelTests
 		extended.Extend(new BattleDot { remain_duration = 1000, dot_tick = 100, tick_damage = 7 }, 0.5f);
 		Assert.Equal(500, extended.remain_duration);
 		Assert.Equal(7, extended.tick_damage);
+
+		dot.tick_buff = "stun";
+		dot.Reset();
+		Assert.False(dot.has_tick_buff);
 	}
 
 	[Fact]
@@ -246,6 +250,11 @@ public class BattleModelTests
 		var numbered = new BattleUnitBonusInfo { timing_str = "3 x 3 5" };
 		Assert.True(numbered.ContainsTimingNumber(5));
 		Assert.False(numbered.ContainsTimingNumber(4));
+		var fire = BuffBonus("atk").bonus_effect;
+		fire.damage_element = DamageElement.fire;
+		Assert.False(fire.TryMergeBonusEffect(BuffBonus("atk").bonus_effect));
+		Assert.True(fire.TryMergeBonusEffect(fire.Clone()));
+		Assert.Equal(10, fire.amount.value);
 
 		var unit = new BattleUnit();
 		var onRatio = new BattleUnitBonusInfo { timing = BattleTiming.on_damaged_ratio, timing_value = 20, timing_value2 = 2.5f };
