@@ -411,8 +411,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    int i30 = b.ReadInt32();
-                    a._duration = i30;
+                    a._duration = b.ReadInt32();
                     continue;
                 case 5:
                     if(a == null)
@@ -420,8 +419,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    int i31 = b.ReadInt32();
-                    a.instance_id = i31;
+                    a.instance_id = b.ReadInt32();
                     continue;
                 case 6:
                     if(a == null)
@@ -429,8 +427,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    int i32 = b.ReadInt32();
-                    a._total_amount = i32;
+                    a._total_amount = b.ReadInt32();
                     continue;
                 case 7:
                     if(a == null)
@@ -438,8 +435,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    int i33 = b.ReadInt32();
-                    a._remain_amount = i33;
+                    a._remain_amount = b.ReadInt32();
                     continue;
                 case 8:
                     if(a == null)
@@ -447,8 +443,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    bool b34 = b.ReadBoolean();
-                    a.is_use_amount = b34;
+                    a.is_use_amount = b.ReadBoolean();
                     continue;
                 case 9:
                     if(a == null)
@@ -456,8 +451,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    bool b35 = b.ReadBoolean();
-                    a.is_overlap = b35;
+                    a.is_overlap = b.ReadBoolean();
                     continue;
                 case 10:
                     if(a == null)
@@ -465,8 +459,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    int i36 = b.ReadInt32();
-                    a.overlap_limit = i36;
+                    a.overlap_limit = b.ReadInt32();
                     continue;
                 case 11:
                     if(a == null)
@@ -508,8 +501,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    int i41 = b.ReadInt32();
-                    a.history_skill_index = i41;
+                    a.history_skill_index = b.ReadInt32();
                     continue;
                 case 15:
                     if(a == null)
@@ -526,8 +518,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    bool b43 = b.ReadBoolean();
-                    a.apply_gate = b43;
+                    a.apply_gate = b.ReadBoolean();
                     continue;
                 case 17:
                     if(a == null)
@@ -535,8 +526,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    bool b44 = b.ReadBoolean();
-                    a.is_one_by_owner = b44;
+                    a.is_one_by_owner = b.ReadBoolean();
                     continue;
                 case 18:
                     if(a == null)
@@ -544,8 +534,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    bool b45 = b.ReadBoolean();
-                    a.is_aura = b45;
+                    a.is_aura = b.ReadBoolean();
                     continue;
                 case 19:
                     if(a == null)
@@ -756,8 +745,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    uint i50 = b.ReadUInt32();
-                    a.tactic_level = i50;
+                    a.tactic_level = b.ReadUInt32();
                     continue;
                 case 23:
                     if(a == null)
@@ -765,8 +753,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    bool b51 = b.ReadBoolean();
-                    a.is_force_add = b51;
+                    a.is_force_add = b.ReadBoolean();
                     continue;
                 case 24:
                     if(a == null)
@@ -792,8 +779,7 @@ public sealed partial class battleSerializer : TypeModel
                         a = new global::battle.BattleBuff();
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
-                    bool b54 = b.ReadBoolean();
-                    a.use_value_up = b54;
+                    a.use_value_up = b.ReadBoolean();
                     continue;
                 // Unknown field numbers are skipped without error, so data carrying extra fields
                 // still loads. The object is still created first, so a record holding only unknown

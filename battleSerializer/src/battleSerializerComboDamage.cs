@@ -174,8 +174,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
-                    int i = reader.ReadInt32();
-                    value.int_type = i;
+                    value.int_type = reader.ReadInt32();
                     break;
                 }
                 // Unknown field numbers are skipped, not rejected, so data carrying extra fields
@@ -311,8 +310,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
-                    float effectTime = reader.ReadSingle();
-                    value.effect_time = effectTime;
+                    value.effect_time = reader.ReadSingle();
                     break;
                 }
                 case 3:
@@ -742,8 +740,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
                     }
                     // A stream holding field 1 more than once keeps the last value, because each
                     // occurrence overwrites _inner.
-                    int i = reader.ReadInt32();
-                    value._inner = i;
+                    value._inner = reader.ReadInt32();
                     break;
                 }
                 default:
@@ -864,8 +861,7 @@ public sealed partial class battleSerializer: ProtoBuf.Meta.TypeModel
                     }
                     // Read back as unsigned to match the writer. Reading it as Int32 would change
                     // values above int.MaxValue.
-                    uint u = reader.ReadUInt32();
-                    value._inner = u;
+                    value._inner = reader.ReadUInt32();
                     break;
                 }
                 default:

@@ -91,8 +91,7 @@ public sealed partial class battleSerializer : TypeModel {
                 case 1: {
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new battle.BattleFlag(), source);
-                        int tmp0 = source.ReadInt32();
-                        obj.flags = tmp0;
+                        obj.flags = source.ReadInt32();
                     }
                 } break;
 
@@ -230,8 +229,7 @@ public sealed partial class battleSerializer : TypeModel {
                 case 3: {
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new battle.BattleForce(), source);
-                        int tmp2 = source.ReadInt32();
-                        obj.move_dir = tmp2;
+                        obj.move_dir = source.ReadInt32();
                     }
                 } break;
 
@@ -256,8 +254,7 @@ public sealed partial class battleSerializer : TypeModel {
                 case 5: {
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new battle.BattleForce(), source);
-                        int tmp4 = source.ReadInt32();
-                        obj.team = tmp4;
+                        obj.team = source.ReadInt32();
                     }
                 } break;
 

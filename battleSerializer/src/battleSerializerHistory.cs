@@ -140,16 +140,14 @@ public sealed partial class battleSerializer : TypeModel {
         }
         // Field 10 is read as a 32-bit float, so the sender must write it with a fixed 32-bit wire
         // type for this to decode.
-        float num3 = reader.ReadSingle();
-        obj.concentration_ratio = num3;
+        obj.concentration_ratio = reader.ReadSingle();
       } else if (num == 11) {
         if (((object)obj) == null) {
           global::battle.BattleHistory hist11 = new global::battle.BattleHistory();
           ProtoReader.NoteObject(hist11, reader);
           obj = hist11;
         }
-        bool on_blind = reader.ReadBoolean();
-        obj.on_blind = on_blind;
+        obj.on_blind = reader.ReadBoolean();
       } else if (num == 12) {
         if (((object)obj) == null) {
           global::battle.BattleHistory hist12 = new global::battle.BattleHistory();
@@ -166,16 +164,14 @@ public sealed partial class battleSerializer : TypeModel {
         } else {
           reader.ThrowEnumException(typeof(global::battle.BattleTiming), num2);
         }
-        global::battle.BattleTiming battleTiming = objB;
-        obj.bonus_timing = battleTiming;
+        obj.bonus_timing = objB;
       } else if (num == 13) {
         if (((object)obj) == null) {
           global::battle.BattleHistory hist13 = new global::battle.BattleHistory();
           ProtoReader.NoteObject(hist13, reader);
           obj = hist13;
         }
-        int num2 = reader.ReadInt32();
-        obj.use_charge_count = num2;
+        obj.use_charge_count = reader.ReadInt32();
       } else if (num == 14) {
         if (((object)obj) == null) {
           global::battle.BattleHistory hist14 = new global::battle.BattleHistory();
@@ -403,8 +399,7 @@ public sealed partial class battleSerializer : TypeModel {
           ProtoReader.NoteObject(obj11, reader);
           obj = obj11;
         }
-        int num2 = reader.ReadInt32();
-        obj._number4 = num2;
+        obj._number4 = reader.ReadInt32();
       } else if (num == 11) {
         if (((object)obj) == null) {
           global::battle.BattleHistory.BattleEvent obj12 = new global::battle.BattleHistory.BattleEvent();
@@ -431,8 +426,7 @@ public sealed partial class battleSerializer : TypeModel {
           ProtoReader.NoteObject(obj14, reader);
           obj = obj14;
         }
-        bool is_subtarget_drain = reader.ReadBoolean();
-        obj.is_subtarget_drain = is_subtarget_drain;
+        obj.is_subtarget_drain = reader.ReadBoolean();
       } else {
         if (((object)obj) == null) {
           global::battle.BattleHistory.BattleEvent obj15 = new global::battle.BattleHistory.BattleEvent();

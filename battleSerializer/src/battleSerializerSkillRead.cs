@@ -49,8 +49,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance._rate = val;
+                            instance._rate = source.ReadInt32();
                         }
                         continue;
                     case 3:
@@ -164,8 +163,7 @@
                                 instance = inst;
                             }
                             // Stored as read, with no range check here.
-                            var val = source.ReadInt32();
-                            instance._cooltime = val;
+                            instance._cooltime = source.ReadInt32();
                         }
                         continue;
                     case 7:
@@ -177,8 +175,7 @@
                                 instance = inst;
                             }
                             // No check against _cooltime is made while reading.
-                            var val = source.ReadInt32();
-                            instance._cooltime_max = val;
+                            instance._cooltime_max = source.ReadInt32();
                         }
                         continue;
                     case 8:
@@ -189,8 +186,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance._distance = val;
+                            instance._distance = source.ReadInt32();
                         }
                         continue;
                     case 9:
@@ -226,8 +222,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.is_area_skill = val;
+                            instance.is_area_skill = source.ReadBoolean();
                         }
                         continue;
                     case 11:
@@ -238,8 +233,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance._damage_pattern_inner_count = val;
+                            instance._damage_pattern_inner_count = source.ReadInt32();
                         }
                         continue;
                     case 12:
@@ -250,8 +244,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance._damage_pattern_outer_damage = val;
+                            instance._damage_pattern_outer_damage = source.ReadInt32();
                         }
                         continue;
                     case 13:
@@ -262,8 +255,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance._basis_mana_max = val;
+                            instance._basis_mana_max = source.ReadInt32();
                         }
                         continue;
                     case 14:
@@ -401,8 +393,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance._hp_drain = val;
+                            instance._hp_drain = source.ReadInt32();
                         }
                         continue;
                     case 20:
@@ -413,8 +404,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.is_channeling = val;
+                            instance.is_channeling = source.ReadBoolean();
                         }
                         continue;
                     case 21:
@@ -426,8 +416,7 @@
                                 instance = inst;
                             }
                             // Read as a double, so the message must carry a 64-bit value here.
-                            var val = source.ReadDouble();
-                            instance.attack_damage_ratio = val;
+                            instance.attack_damage_ratio = source.ReadDouble();
                         }
                         continue;
                     case 22:
@@ -438,8 +427,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance._damage_point = val;
+                            instance._damage_point = source.ReadInt32();
                         }
                         continue;
                     case 23:
@@ -450,8 +438,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance._skill_level = val;
+                            instance._skill_level = source.ReadInt32();
                         }
                         continue;
                     case 24:
@@ -462,8 +449,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.is_unique_target = val;
+                            instance.is_unique_target = source.ReadBoolean();
                         }
                         continue;
                     case 25:
@@ -550,8 +536,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.is_dash = val;
+                            instance.is_dash = source.ReadBoolean();
                         }
                         continue;
                     case 29:
@@ -562,8 +547,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.use_skill_level_formula = val;
+                            instance.use_skill_level_formula = source.ReadBoolean();
                         }
                         continue;
                     case 30:
@@ -574,8 +558,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance._skill_level_attack_point = val;
+                            instance._skill_level_attack_point = source.ReadInt32();
                         }
                         continue;
                     case 31:
@@ -602,8 +585,7 @@
                                 instance = inst;
                             }
                             // Read as a float (single), unlike the double ratios elsewhere.
-                            var val = source.ReadSingle();
-                            instance.concentration_time = val;
+                            instance.concentration_time = source.ReadSingle();
                         }
                         continue;
                     case 33:
@@ -738,8 +720,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.is_action_moving_skill = val;
+                            instance.is_action_moving_skill = source.ReadBoolean();
                         }
                         continue;
                     case 40:
@@ -784,8 +765,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance.series_target_count = val;
+                            instance.series_target_count = source.ReadInt32();
                         }
                         continue;
                     case 42:
@@ -796,8 +776,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance.multishot_count = val;
+                            instance.multishot_count = source.ReadInt32();
                         }
                         continue;
                     case 43:
@@ -824,8 +803,7 @@
                                 instance = inst;
                             }
                             // Read as a double.
-                            var val = source.ReadDouble();
-                            instance.base_damage_value = val;
+                            instance.base_damage_value = source.ReadDouble();
                         }
                         continue;
                     case 46:
@@ -867,8 +845,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.is_dot_all_hit = val;
+                            instance.is_dot_all_hit = source.ReadBoolean();
                         }
                         continue;
                     case 48:
@@ -879,8 +856,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadInt32();
-                            instance._skill_level_max = val;
+                            instance._skill_level_max = source.ReadInt32();
                         }
                         continue;
                     case 49:
@@ -891,8 +867,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.is_targetable_team_by_main_target = val;
+                            instance.is_targetable_team_by_main_target = source.ReadBoolean();
                         }
                         continue;
                     case 50:
@@ -903,8 +878,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.can_cast_on_silence = val;
+                            instance.can_cast_on_silence = source.ReadBoolean();
                         }
                         continue;
                     case 51:
@@ -959,8 +933,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.can_cast_on_fear = val;
+                            instance.can_cast_on_fear = source.ReadBoolean();
                         }
                         continue;
                     case 53:
@@ -971,8 +944,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.can_cast_on_stun = val;
+                            instance.can_cast_on_stun = source.ReadBoolean();
                         }
                         continue;
                     case 54:
@@ -983,8 +955,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.can_cast_on_confusion = val;
+                            instance.can_cast_on_confusion = source.ReadBoolean();
                         }
                         continue;
                     case 55:
@@ -1016,8 +987,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.buff_each = val;
+                            instance.buff_each = source.ReadBoolean();
                         }
                         continue;
                     case 57:
@@ -1028,8 +998,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.can_cast_on_paralyze = val;
+                            instance.can_cast_on_paralyze = source.ReadBoolean();
                         }
                         continue;
                     case 58:
@@ -1040,8 +1009,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.can_cast_on_petrity = val;
+                            instance.can_cast_on_petrity = source.ReadBoolean();
                         }
                         continue;
                     case 59:
@@ -1052,8 +1020,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.no_mana_on_mutation = val;
+                            instance.no_mana_on_mutation = source.ReadBoolean();
                         }
                         continue;
                     case 60:
@@ -1082,8 +1049,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.thorn = val;
+                            instance.thorn = source.ReadBoolean();
                         }
                         continue;
                     case 62:
@@ -1223,8 +1189,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.can_cast_on_blind = val;
+                            instance.can_cast_on_blind = source.ReadBoolean();
                         }
                         continue;
                     case 68:
@@ -1236,8 +1201,7 @@
                                 instance = inst;
                             }
                             // Read as a double.
-                            var val = source.ReadDouble();
-                            instance.attack_hp_ratio_damage = val;
+                            instance.attack_hp_ratio_damage = source.ReadDouble();
                         }
                         continue;
                     case 69:
@@ -1248,8 +1212,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.is_dot_damage_value_zero = val;
+                            instance.is_dot_damage_value_zero = source.ReadBoolean();
                         }
                         continue;
                     case 70:
@@ -1290,8 +1253,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.is_dot_damage_value_one = val;
+                            instance.is_dot_damage_value_one = source.ReadBoolean();
                         }
                         continue;
                     case 73:
@@ -1302,8 +1264,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(inst, source);
                                 instance = inst;
                             }
-                            var val = source.ReadBoolean();
-                            instance.use_hp_ratio_damage_max_hp = val;
+                            instance.use_hp_ratio_damage_max_hp = source.ReadBoolean();
                         }
                         continue;
                     default:

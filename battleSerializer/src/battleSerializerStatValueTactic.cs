@@ -97,8 +97,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
                     value = created;
                 }
 
-                int tick = reader.ReadInt32();
-                value._tick = tick;
+                value._tick = reader.ReadInt32();
                 continue;
             }
 
@@ -198,8 +197,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
                     value = created;
                 }
 
-                int statValue = reader.ReadInt32();
-                value._value = statValue;
+                value._value = reader.ReadInt32();
                 continue;
             }
 
@@ -212,8 +210,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
                     value = created;
                 }
 
-                float ratio = reader.ReadSingle();
-                value.ratio = ratio;
+                value.ratio = reader.ReadSingle();
                 continue;
             }
 
@@ -292,8 +289,7 @@ public sealed partial class battleSerializer : ProtoBuf.Meta.TypeModel
                     value = created;
                 }
 
-                uint level = reader.ReadUInt32();
-                value.level = level;
+                value.level = reader.ReadUInt32();
                 continue;
             }
 
