@@ -142,6 +142,8 @@ public class BattleModelTests
 		Assert.Equal(2, skill.max_charge);
 		Assert.Equal(200, skill.GetChargeDamageRatio100(5));
 		Assert.Equal(100, skill.GetChargeDamageRatio100(-1));
+		Assert.Equal(new List<double> { 100, 150, 200 }, skill.charge_option.Clone().charge_damages);
+		Assert.Equal(0, new BattleSkill.ChargeOption().Clone().max_charge);
 
 		skill.base_damage_value = 300;
 		Assert.Equal(300, skill.damage_value);

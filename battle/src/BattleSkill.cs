@@ -340,8 +340,8 @@ namespace battle
 			public ChargeOption Clone()
 			{
 				var clone = new ChargeOption();
-				// If charge_damages is null, this constructor throws.
-				clone.charge_damages = new List<double>(charge_damages);
+				// A null list (an option read without entries) stays null in the clone.
+				clone.charge_damages = charge_damages != null ? new List<double>(charge_damages) : null;
 				return clone;
 			}
 		}
